@@ -21,7 +21,7 @@ internal partial class Module1
       Turning.ExternalTurningLHolder* holder = (Turning.ExternalTurningLHolder*) address;
       // The destructor must run before delete. Freeing first would leave the destructor working on
       // released memory.
-      Module1.DestructExternalTurningLHolder(holder);
+      Module1.DestroyExternalTurningLHolder(holder);
       // 520 is the byte count handed to sized delete for this type. It has to match the allocation
       // size of ExternalTurningLHolder.
       Module1.delete((void*) holder, 520UL);
@@ -33,7 +33,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningKHolder* holder = (Turning.ExternalTurningKHolder*) address;
-      Module1.DestructExternalTurningKHolder(holder);
+      Module1.DestroyExternalTurningKHolder(holder);
       // K holders are freed as 592 bytes, not 520.
       Module1.delete((void*) holder, 592UL);
     }
@@ -44,7 +44,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningJHolder* holder = (Turning.ExternalTurningJHolder*) address;
-      Module1.DestructExternalTurningJHolder(holder);
+      Module1.DestroyExternalTurningJHolder(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -54,7 +54,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningHHolderStandard* holder = (Turning.ExternalTurningHHolderStandard*) address;
-      Module1.DestructExternalTurningHHolderStandard(holder);
+      Module1.DestroyExternalTurningHHolderStandard(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -64,7 +64,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningHHolderSlanted* holder = (Turning.ExternalTurningHHolderSlanted*) address;
-      Module1.DestructExternalTurningHHolderSlanted(holder);
+      Module1.DestroyExternalTurningHHolderSlanted(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -74,7 +74,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningGHolderStandard* holder = (Turning.ExternalTurningGHolderStandard*) address;
-      Module1.DestructExternalTurningGHolderStandard(holder);
+      Module1.DestroyExternalTurningGHolderStandard(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -84,7 +84,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningGHolderRNeck* holder = (Turning.ExternalTurningGHolderRNeck*) address;
-      Module1.DestructExternalTurningGHolderRNeck(holder);
+      Module1.DestroyExternalTurningGHolderRNeck(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -94,7 +94,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningGHolderR* holder = (Turning.ExternalTurningGHolderR*) address;
-      Module1.DestructExternalTurningGHolderR(holder);
+      Module1.DestroyExternalTurningGHolderR(holder);
       // GR holders are freed as 664 bytes, the largest size released in this file.
       Module1.delete((void*) holder, 664UL);
     }
@@ -105,7 +105,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningFHolder* holder = (Turning.ExternalTurningFHolder*) address;
-      Module1.DestructExternalTurningFHolder(holder);
+      Module1.DestroyExternalTurningFHolder(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -129,7 +129,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningEHolderStandard* holder = (Turning.ExternalTurningEHolderStandard*) address;
-      Module1.DestructExternalTurningEHolderStandard(holder);
+      Module1.DestroyExternalTurningEHolderStandard(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -147,7 +147,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningDHolderStandard* holder = (Turning.ExternalTurningDHolderStandard*) address;
-      Module1.DestructExternalTurningDHolderStandard(holder);
+      Module1.DestroyExternalTurningDHolderStandard(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -157,7 +157,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningDHolderR* holder = (Turning.ExternalTurningDHolderR*) address;
-      Module1.DestructExternalTurningDHolderR(holder);
+      Module1.DestroyExternalTurningDHolderR(holder);
       Module1.delete((void*) holder, 592UL);
     }
 
@@ -170,7 +170,7 @@ internal partial class Module1
       // Unlike the other holders in this file, this one is torn down through the ExternalHolder
       // base destructor and freed as 304 bytes. If the type or its layout changes, both the
       // destructor call and the size must change with it.
-      Module1.DestructExternalHolder((Turning.ExternalHolder*) holder);
+      Module1.DestroyExternalHolder((Turning.ExternalHolder*) holder);
       // The size passed to delete has to equal the size the object was allocated with. Sized
       // deallocation does not check it. This holder uses 304, and the others use 520, 592 or 664.
       Module1.delete((void*) holder, 304UL);
@@ -182,7 +182,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningCHolderR* holder = (Turning.ExternalTurningCHolderR*) address;
-      Module1.DestructExternalTurningCHolderR(holder);
+      Module1.DestroyExternalTurningCHolderR(holder);
       Module1.delete((void*) holder, 592UL);
     }
 
@@ -192,7 +192,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningBHolder* holder = (Turning.ExternalTurningBHolder*) address;
-      Module1.DestructExternalTurningBHolder(holder);
+      Module1.DestroyExternalTurningBHolder(holder);
       Module1.delete((void*) holder, 520UL);
     }
 
@@ -222,7 +222,7 @@ internal partial class Module1
       if (address == 0UL)
         return;
       Turning.ExternalTurningAHolderR* holder = (Turning.ExternalTurningAHolderR*) address;
-      Module1.DestructExternalTurningAHolderR(holder);
+      Module1.DestroyExternalTurningAHolderR(holder);
       Module1.delete((void*) holder, 592UL);
     }
 
@@ -290,7 +290,7 @@ internal partial class Module1
     /// value. U1 marshalling returns the bool to native callers as a single byte.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasValueK(std.MillingToolPointer* c) => (IntPtr) *(long*) c != IntPtr.Zero;
+    internal static unsafe bool HasValueK(std.MillingToolPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
 
     /// <summary>
     /// Same pattern as the DisposeNode methods: no zero check is made before the reset, even though
@@ -302,7 +302,7 @@ internal partial class Module1
     /// Same test as HasValueK, applied to a cutter pointer.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasValueU(std.CutterPointer* c) => (IntPtr) *(long*) c != IntPtr.Zero;
+    internal static unsafe bool HasValueU(std.CutterPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
 
     /// <summary>
     /// Returns the stored pointer as is. On an empty pointer that is null, so callers need
@@ -311,7 +311,7 @@ internal partial class Module1
     internal static unsafe Turning.Cutter* GetCutterU(std.CutterPointer* c) => (Turning.Cutter*) *(long*) c;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasValueT(std.HolderPointer* c) => (IntPtr) *(long*) c != IntPtr.Zero;
+    internal static unsafe bool HasValueT(std.HolderPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
 
     /// <summary>
     /// Returns null for an empty pointer. Test HasValueT first if the result will be dereferenced.
@@ -655,61 +655,61 @@ internal partial class Module1
     /// Returns c unchanged. Other is never read, so the base reference keeps whatever it held
     /// before the call. Every Bind method below behaves the same way for its own holder type.
     /// </summary>
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAze(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningAHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindAze(std.HolderRef* c, std.ExternalTurningAHolderRRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzf(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningAHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzf(std.HolderRef* c, std.ExternalTurningAHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzg(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningAHolderWRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzg(std.HolderRef* c, std.ExternalTurningAHolderWRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzh(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningBHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzh(std.HolderRef* c, std.ExternalTurningBHolderRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzi(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningCHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzi(std.HolderRef* c, std.ExternalTurningCHolderRRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzj(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningCHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzj(std.HolderRef* c, std.ExternalTurningCHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzk(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningDHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzk(std.HolderRef* c, std.ExternalTurningDHolderRRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzl(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningDHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzl(std.HolderRef* c, std.ExternalTurningDHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzm(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningDHolderWRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzm(std.HolderRef* c, std.ExternalTurningDHolderWRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzn(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningEHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzn(std.HolderRef* c, std.ExternalTurningEHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzo(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningEHolderWRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzo(std.HolderRef* c, std.ExternalTurningEHolderWRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzp(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningFHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzp(std.HolderRef* c, std.ExternalTurningFHolderRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzq(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningGHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzq(std.HolderRef* c, std.ExternalTurningGHolderRRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzr(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningGHolderRNeckRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzr(std.HolderRef* c, std.ExternalTurningGHolderRNeckRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzs(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningGHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzs(std.HolderRef* c, std.ExternalTurningGHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzt(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningHHolderSlantedRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzt(std.HolderRef* c, std.ExternalTurningHHolderSlantedRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzu(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningHHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzu(std.HolderRef* c, std.ExternalTurningHHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzv(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningJHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzv(std.HolderRef* c, std.ExternalTurningJHolderRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzw(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningKHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzw(std.HolderRef* c, std.ExternalTurningKHolderRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzx(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningLHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzx(std.HolderRef* c, std.ExternalTurningLHolderRef* other) => c;
 
     /// <summary>
     /// The M, N, O and P holder kinds can be bound here, although this file has no release method
     /// for them.
     /// </summary>
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzy(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningMHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzy(std.HolderRef* c, std.ExternalTurningMHolderRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindAzz(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningNHolderSRef* other) => c;
+    internal static unsafe std.HolderRef* BindAzz(std.HolderRef* c, std.ExternalTurningNHolderSRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindBaa(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningNHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindBaa(std.HolderRef* c, std.ExternalTurningNHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindBab(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningOHolderSlantedRef* other) => c;
+    internal static unsafe std.HolderRef* BindBab(std.HolderRef* c, std.ExternalTurningOHolderSlantedRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindBac(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningOHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindBac(std.HolderRef* c, std.ExternalTurningOHolderStandardRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindBad(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningPHolderSlantedRef* other) => c;
+    internal static unsafe std.HolderRef* BindBad(std.HolderRef* c, std.ExternalTurningPHolderSlantedRef* other) => c;
 
-    internal static unsafe std.ExternalTurningHolderBaseRef* BindBae(std.ExternalTurningHolderBaseRef* c, std.ExternalTurningPHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindBae(std.HolderRef* c, std.ExternalTurningPHolderStandardRef* other) => c;
 }

@@ -6,33 +6,33 @@ internal partial class Module1
     /// differs, which lets each holder view be paired with an azd pointer without a cast at the
     /// call site.
     /// </summary>
-    internal static unsafe global::std.azd* ForwardPointerViaBaf(global::std.azd* c, global::std.ExternalTurningQHolderRef* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBaf(global::std.HolderRef* c, global::std.ExternalTurningQHolderRef* source)
     {
         // No adjustment is made, so the result is the same address as c.
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBag(global::std.azd* c, global::std.ExternalTurningRHolderRef* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBag(global::std.HolderRef* c, global::std.ExternalTurningRHolderRef* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBah(global::std.azd* c, global::std.ExternalTurningSHolderRRef* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBah(global::std.HolderRef* c, global::std.ExternalTurningSHolderRRef* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBai(global::std.azd* c, global::std.ExternalTurningSHolderStandardRef* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBai(global::std.HolderRef* c, global::std.ExternalTurningSHolderStandardRef* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBaj(global::std.azd* c, global::std.ExternalTurningTHolderSlantedRef* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBaj(global::std.HolderRef* c, global::std.ExternalTurningTHolderSlantedRef* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBak(global::std.azd* c, global::std.ExternalTurningTHolderStandardRef* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBak(global::std.HolderRef* c, global::std.ExternalTurningTHolderStandardRef* source)
     {
         return c;
     }
@@ -41,117 +41,117 @@ internal partial class Module1
     /// Pointer-view overloads start here. They follow the same rule as the Ref overloads above:
     /// source is ignored and c comes back unchanged.
     /// </summary>
-    internal static unsafe global::std.azd* ForwardPointerViaBal(global::std.azd* c, global::std.ExternalHolderPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBal(global::std.HolderRef* c, global::std.ExternalHolderPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBam(global::std.azd* c, global::std.ExternalTurningXHolderPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBam(global::std.HolderRef* c, global::std.ExternalTurningXHolderPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBan(global::std.azd* c, global::std.ExternalTurningZHolderPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBan(global::std.HolderRef* c, global::std.ExternalTurningZHolderPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBao(global::std.azd* c, global::std.DrillingHolderCylindricalPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBao(global::std.HolderRef* c, global::std.DrillingHolderCylindricalPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBap(global::std.azd* c, global::std.DrillingHolderSquarePointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBap(global::std.HolderRef* c, global::std.DrillingHolderSquarePointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBaq(global::std.azd* c, global::std.ThreadingHolderExternalPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBaq(global::std.HolderRef* c, global::std.ThreadingHolderExternalPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBar(global::std.azd* c, global::std.ThreadingHolderInternalPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBar(global::std.HolderRef* c, global::std.ThreadingHolderInternalPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBas(global::std.azd* c, global::std.BoringBarFPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBas(global::std.HolderRef* c, global::std.BoringBarFPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBat(global::std.azd* c, global::std.BoringBarKPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBat(global::std.HolderRef* c, global::std.BoringBarKPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBau(global::std.azd* c, global::std.BoringBarLAngledPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBau(global::std.HolderRef* c, global::std.BoringBarLAngledPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBav(global::std.azd* c, global::std.BoringBarLStandardPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBav(global::std.HolderRef* c, global::std.BoringBarLStandardPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBaw(global::std.azd* c, global::std.BoringBarMPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBaw(global::std.HolderRef* c, global::std.BoringBarMPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBax(global::std.azd* c, global::std.BoringBarPAngledPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBax(global::std.HolderRef* c, global::std.BoringBarPAngledPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBay(global::std.azd* c, global::std.BoringBarPSlantedPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBay(global::std.HolderRef* c, global::std.BoringBarPSlantedPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBaz(global::std.azd* c, global::std.BoringBarQPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBaz(global::std.HolderRef* c, global::std.BoringBarQPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBba(global::std.azd* c, global::std.BoringBarSPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBba(global::std.HolderRef* c, global::std.BoringBarSPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBbb(global::std.azd* c, global::std.BoringBarUPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBbb(global::std.HolderRef* c, global::std.BoringBarUPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBbc(global::std.azd* c, global::std.BoringBarXPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBbc(global::std.HolderRef* c, global::std.BoringBarXPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBbd(global::std.azd* c, global::std.BoringBarYPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBbd(global::std.HolderRef* c, global::std.BoringBarYPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBbe(global::std.azd* c, global::std.GroovingHolderCylindricalPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBbe(global::std.HolderRef* c, global::std.GroovingHolderCylindricalPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBbf(global::std.azd* c, global::std.GroovingHolderSquarePointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBbf(global::std.HolderRef* c, global::std.GroovingHolderSquarePointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBbg(global::std.azd* c, global::std.PartingHolderDeepPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBbg(global::std.HolderRef* c, global::std.PartingHolderDeepPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.azd* ForwardPointerViaBbh(global::std.azd* c, global::std.PartingHolderMediumPointerView* source)
+    internal static unsafe global::std.HolderRef* ForwardPointerViaBbh(global::std.HolderRef* c, global::std.PartingHolderMediumPointerView* source)
     {
         return c;
     }
@@ -161,83 +161,83 @@ internal partial class Module1
     /// view in source is never read. Every ForwardBbiPointerVia overload below behaves the same and
     /// differs only in the view type it accepts.
     /// </summary>
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbj(global::std.bbi* c, global::std.StandardInsertCPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbj(global::std.CutterBlock* c, global::std.StandardInsertCPointerView* source)
     {
         // Same address as c; nothing in the insert view affects the result.
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbk(global::std.bbi* c, global::std.StandardInsertDPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbk(global::std.CutterBlock* c, global::std.StandardInsertDPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbl(global::std.bbi* c, global::std.StandardInsertKPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbl(global::std.CutterBlock* c, global::std.StandardInsertKPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbm(global::std.bbi* c, global::std.StandardInsertRPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbm(global::std.CutterBlock* c, global::std.StandardInsertRPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbn(global::std.bbi* c, global::std.StandardInsertSPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbn(global::std.CutterBlock* c, global::std.StandardInsertSPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbo(global::std.bbi* c, global::std.StandardInsertTPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbo(global::std.CutterBlock* c, global::std.StandardInsertTPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbp(global::std.bbi* c, global::std.StandardInsertVPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbp(global::std.CutterBlock* c, global::std.StandardInsertVPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbq(global::std.bbi* c, global::std.StandardInsertWPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbq(global::std.CutterBlock* c, global::std.StandardInsertWPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbr(global::std.bbi* c, global::std.StandardInsertBPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbr(global::std.CutterBlock* c, global::std.StandardInsertBPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbs(global::std.bbi* c, global::std.StandardInsertEPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbs(global::std.CutterBlock* c, global::std.StandardInsertEPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbt(global::std.bbi* c, global::std.StandardInsertMPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbt(global::std.CutterBlock* c, global::std.StandardInsertMPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbu(global::std.bbi* c, global::std.StandardInsertAPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbu(global::std.CutterBlock* c, global::std.StandardInsertAPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbv(global::std.bbi* c, global::std.StandardInsertHPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbv(global::std.CutterBlock* c, global::std.StandardInsertHPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbw(global::std.bbi* c, global::std.StandardInsertLPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbw(global::std.CutterBlock* c, global::std.StandardInsertLPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbx(global::std.bbi* c, global::std.StandardInsertOPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbx(global::std.CutterBlock* c, global::std.StandardInsertOPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBby(global::std.bbi* c, global::std.StandardInsertPPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBby(global::std.CutterBlock* c, global::std.StandardInsertPPointerView* source)
     {
         return c;
     }
@@ -246,62 +246,62 @@ internal partial class Module1
     /// Grooving, drilling, tapping, parting and threading insert views use the same identity
     /// forward as the standard inserts above.
     /// </summary>
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBbz(global::std.bbi* c, global::std.DoubleEndedGroovingInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBbz(global::std.CutterBlock* c, global::std.DoubleEndedGroovingInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBca(global::std.bbi* c, global::std.SingleEndedGroovingInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBca(global::std.CutterBlock* c, global::std.SingleEndedGroovingInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBcb(global::std.bbi* c, global::std.CenterDrillInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBcb(global::std.CutterBlock* c, global::std.CenterDrillInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBcc(global::std.bbi* c, global::std.CommonDrillInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBcc(global::std.CutterBlock* c, global::std.CommonDrillInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBcd(global::std.bbi* c, global::std.CounterboreInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBcd(global::std.CutterBlock* c, global::std.CounterboreInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBce(global::std.bbi* c, global::std.CountersinkInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBce(global::std.CutterBlock* c, global::std.CountersinkInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBcf(global::std.bbi* c, global::std.SpotDrillInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBcf(global::std.CutterBlock* c, global::std.SpotDrillInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBcg(global::std.bbi* c, global::std.TapLeftInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBcg(global::std.CutterBlock* c, global::std.TapLeftInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBch(global::std.bbi* c, global::std.TapRightInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBch(global::std.CutterBlock* c, global::std.TapRightInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBci(global::std.bbi* c, global::std.PartingInsertPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBci(global::std.CutterBlock* c, global::std.PartingInsertPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBcj(global::std.bbi* c, global::std.ThreadingInsertExternalPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBcj(global::std.CutterBlock* c, global::std.ThreadingInsertExternalPointerView* source)
     {
         return c;
     }
 
-    internal static unsafe global::std.bbi* ForwardBbiPointerViaBck(global::std.bbi* c, global::std.ThreadingInsertInternalPointerView* source)
+    internal static unsafe global::std.CutterBlock* ForwardBbiPointerViaBck(global::std.CutterBlock* c, global::std.ThreadingInsertInternalPointerView* source)
     {
         return c;
     }
@@ -319,7 +319,7 @@ internal partial class Module1
     /// Identity on an azd pointer. It is not dereferenced, so null or a dangling value passes
     /// through unchanged.
     /// </summary>
-    internal static unsafe global::std.azd* ReturnAzdPointer(global::std.azd* _Arg)
+    internal static unsafe global::std.HolderRef* ReturnAzdPointer(global::std.HolderRef* _Arg)
     {
         return _Arg;
     }
@@ -329,7 +329,7 @@ internal partial class Module1
     /// holds the same pointer as *h. The tag and _Val1 are never read; they only pick this
     /// overload. h must point to readable memory, and c must have room for eight bytes.
     /// </summary>
-    internal static unsafe global::std.bcl* CopyHolderLongToBcl(global::std.bcl* c, global::std._One_then_variadic_args_t tag, global::std.azd* _Val1, global::Turning.Holder** h)
+    internal static unsafe global::std.HolderEntry* CopyHolderLongToBcl(global::std.HolderEntry* c, global::std._One_then_variadic_args_t tag, global::std.HolderRef* _Val1, global::Turning.Holder** h)
     {
         *(long*)c = *(long*)h;
         // Returns the slot it just filled, so the caller gets back the same c it passed in.
@@ -340,7 +340,7 @@ internal partial class Module1
     /// Identity on a bbi pointer. Like ReturnAzdPointer, it never dereferences the argument, so any
     /// value, including null, comes back as given.
     /// </summary>
-    internal static unsafe global::std.bbi* ReturnBbiPointer(global::std.bbi* _Arg)
+    internal static unsafe global::std.CutterBlock* ReturnBbiPointer(global::std.CutterBlock* _Arg)
     {
         return _Arg;
     }
@@ -350,7 +350,7 @@ internal partial class Module1
     /// pointer in a 64-bit process, are copied into the start of c. The tag and _Val1 are never
     /// read.
     /// </summary>
-    internal static unsafe global::std.ClockTrace* CopyCutterLongToBcm(global::std.ClockTrace* c, global::std._One_then_variadic_args_t tag, global::std.bbi* _Val1, global::Turning.Cutter** h)
+    internal static unsafe global::std.ClockTrace* CopyCutterLongToBcm(global::std.ClockTrace* c, global::std._One_then_variadic_args_t tag, global::std.CutterBlock* _Val1, global::Turning.Cutter** h)
     {
         *(long*)c = *(long*)h;
         return c;
@@ -370,7 +370,7 @@ internal partial class Module1
     /// Empty form of the holder slot, matching ZeroBcmValue. After this call the first eight bytes
     /// of c read as a null holder pointer.
     /// </summary>
-    internal static unsafe global::std.bcl* ZeroBclValue(global::std.bcl* c, global::std._Zero_then_variadic_args_t tag)
+    internal static unsafe global::std.HolderEntry* ZeroBclValue(global::std.HolderEntry* c, global::std._Zero_then_variadic_args_t tag)
     {
         *(long*)c = 0L;
         return c;
@@ -385,152 +385,152 @@ internal partial class Module1
     /// its own routine. No routine is shared between two holder types or between groups, so moving
     /// a call into another method sends the value to a different routine.
     /// </summary>
-    internal static unsafe void ApplyOffsetToExternalAHolderRBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningAHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalAHolderRBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningAHolderR* h)
     {
         rso(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalBHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningBHolder* h)
+    internal static unsafe void ApplyOffsetToExternalBHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningBHolder* h)
     {
         rsn(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalCHolderRBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningCHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalCHolderRBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningCHolderR* h)
     {
         rsm(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalDHolderRBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningDHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalDHolderRBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningDHolderR* h)
     {
         rsl(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalDHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningDHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalDHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningDHolderStandard* h)
     {
         rsk(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalEHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningEHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalEHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningEHolderStandard* h)
     {
         rsj(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderRBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningGHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderRBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningGHolderR* h)
     {
         rsi(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderRNeckBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningGHolderRNeck* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderRNeckBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningGHolderRNeck* h)
     {
         rsh(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningGHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningGHolderStandard* h)
     {
         rsg(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalHHolderSlantedBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningHHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalHHolderSlantedBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningHHolderSlanted* h)
     {
         rsf(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalHHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningHHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalHHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningHHolderStandard* h)
     {
         rse(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalJHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningJHolder* h)
+    internal static unsafe void ApplyOffsetToExternalJHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningJHolder* h)
     {
         rsd(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalKHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningKHolder* h)
+    internal static unsafe void ApplyOffsetToExternalKHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningKHolder* h)
     {
         rsc(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalLHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningLHolder* h)
+    internal static unsafe void ApplyOffsetToExternalLHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningLHolder* h)
     {
         rsb(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalMHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningMHolder* h)
+    internal static unsafe void ApplyOffsetToExternalMHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningMHolder* h)
     {
         rsa(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalNHolderSBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningNHolderS* h)
+    internal static unsafe void ApplyOffsetToExternalNHolderSBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningNHolderS* h)
     {
         rrz(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalNHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningNHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalNHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningNHolderStandard* h)
     {
         rry(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalOHolderSlantedBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningOHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalOHolderSlantedBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningOHolderSlanted* h)
     {
         rrx(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalOHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningOHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalOHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningOHolderStandard* h)
     {
         rrw(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalPHolderSlantedBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningPHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalPHolderSlantedBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningPHolderSlanted* h)
     {
         rrv(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalPHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningPHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalPHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningPHolderStandard* h)
     {
         rru(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalQHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningQHolder* h)
+    internal static unsafe void ApplyOffsetToExternalQHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningQHolder* h)
     {
         rrt(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalRHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningRHolder* h)
+    internal static unsafe void ApplyOffsetToExternalRHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningRHolder* h)
     {
         rrs(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalSHolderRBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningSHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalSHolderRBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningSHolderR* h)
     {
         rrr(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalSHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningSHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalSHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningSHolderStandard* h)
     {
         rrq(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalTHolderSlantedBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningTHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalTHolderSlantedBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningTHolderSlanted* h)
     {
         rrp(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalTHolderStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningTHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalTHolderStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningTHolderStandard* h)
     {
         rro(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalVHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningVHolder* h)
+    internal static unsafe void ApplyOffsetToExternalVHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningVHolder* h)
     {
         rrn(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalXHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningXHolder* h)
+    internal static unsafe void ApplyOffsetToExternalXHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningXHolder* h)
     {
         rrm(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalZHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ExternalTurningZHolder* h)
+    internal static unsafe void ApplyOffsetToExternalZHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ExternalTurningZHolder* h)
     {
         rrl(h, *(double*)c);
     }
@@ -539,12 +539,12 @@ internal partial class Module1
     /// ThreadingHolder and GroovingHolder are the only non-external, non-boring-bar types in the bo
     /// group. Each has its own routine, rrk and rrj.
     /// </summary>
-    internal static unsafe void ApplyOffsetToThreadingHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.ThreadingHolder* h)
+    internal static unsafe void ApplyOffsetToThreadingHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.ThreadingHolder* h)
     {
         rrk(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToGroovingHolderBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.GroovingHolder* h)
+    internal static unsafe void ApplyOffsetToGroovingHolderBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.GroovingHolder* h)
     {
         rrj(h, *(double*)c);
     }
@@ -553,57 +553,57 @@ internal partial class Module1
     /// From here on, the bo group covers boring bars. Each bar variant, angled, slanted or
     /// standard, has its own routine.
     /// </summary>
-    internal static unsafe void ApplyOffsetToBoringBarKBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarK* h)
+    internal static unsafe void ApplyOffsetToBoringBarKBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarK* h)
     {
         rri(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarLAngledBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarLAngled* h)
+    internal static unsafe void ApplyOffsetToBoringBarLAngledBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarLAngled* h)
     {
         rrh(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarLStandardBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarLStandard* h)
+    internal static unsafe void ApplyOffsetToBoringBarLStandardBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarLStandard* h)
     {
         rrg(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarMBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarM* h)
+    internal static unsafe void ApplyOffsetToBoringBarMBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarM* h)
     {
         rrf(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarPAngledBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarPAngled* h)
+    internal static unsafe void ApplyOffsetToBoringBarPAngledBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarPAngled* h)
     {
         rre(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarPSlantedBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarPSlanted* h)
+    internal static unsafe void ApplyOffsetToBoringBarPSlantedBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarPSlanted* h)
     {
         rrd(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarQBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarQ* h)
+    internal static unsafe void ApplyOffsetToBoringBarQBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarQ* h)
     {
         rrc(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarSBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarS* h)
+    internal static unsafe void ApplyOffsetToBoringBarSBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarS* h)
     {
         rrb(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarUBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarU* h)
+    internal static unsafe void ApplyOffsetToBoringBarUBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarU* h)
     {
         rra(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarXBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarX* h)
+    internal static unsafe void ApplyOffsetToBoringBarXBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarX* h)
     {
         rqz(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarYBo(global::WelveTra.NativeHelpers.bo.__l2.aqo* c, global::Turning.BoringBarY* h)
+    internal static unsafe void ApplyOffsetToBoringBarYBo(global::WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, global::Turning.BoringBarY* h)
     {
         rqy(h, *(double*)c);
     }
@@ -614,7 +614,7 @@ internal partial class Module1
     /// own routine here. Even for the same holder type the routine differs from the bo group:
     /// ExternalTurningAHolderR goes to rqx here but to rso there.
     /// </summary>
-    internal static unsafe void ApplyOffsetToExternalAHolderRBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningAHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalAHolderRBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningAHolderR* h)
     {
         rqx(h, *(double*)c);
     }
@@ -623,37 +623,37 @@ internal partial class Module1
     /// The bp group holds only eight pairings. A holder type not listed here has no bp routine in
     /// this class.
     /// </summary>
-    internal static unsafe void ApplyOffsetToExternalCHolderRBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningCHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalCHolderRBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningCHolderR* h)
     {
         rqw(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalDHolderRBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningDHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalDHolderRBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningDHolderR* h)
     {
         rqv(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderRBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningGHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderRBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningGHolderR* h)
     {
         rqu(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderRNeckBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningGHolderRNeck* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderRNeckBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningGHolderRNeck* h)
     {
         rqt(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalOHolderStandardBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningOHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalOHolderStandardBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningOHolderStandard* h)
     {
         rqs(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalSHolderRBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningSHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalSHolderRBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningSHolderR* h)
     {
         rqr(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalSHolderStandardBp(global::WelveTra.NativeHelpers.bp.__l2.aqq* c, global::Turning.ExternalTurningSHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalSHolderStandardBp(global::WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, global::Turning.ExternalTurningSHolderStandard* h)
     {
         rqq(h, *(double*)c);
     }
@@ -665,37 +665,37 @@ internal partial class Module1
     /// and BoringBarF appear here but not in bo. Each pairing still has its own routine, such as
     /// rqp for ExternalTurningAHolderR.
     /// </summary>
-    internal static unsafe void ApplyOffsetToExternalAHolderRBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningAHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalAHolderRBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningAHolderR* h)
     {
         rqp(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalAHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningAHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalAHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningAHolderStandard* h)
     {
         rqo(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalBHolderBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningBHolder* h)
+    internal static unsafe void ApplyOffsetToExternalBHolderBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningBHolder* h)
     {
         rqn(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalCHolderRBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningCHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalCHolderRBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningCHolderR* h)
     {
         rqm(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalDHolderRBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningDHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalDHolderRBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningDHolderR* h)
     {
         rql(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalDHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningDHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalDHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningDHolderStandard* h)
     {
         rqk(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalEHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningEHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalEHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningEHolderStandard* h)
     {
         rqj(h, *(double*)c);
     }
@@ -703,72 +703,72 @@ internal partial class Module1
     /// <summary>
     /// ExternalTurningFHolder has routines only in the br, bq and ch groups, never in bo or bp.
     /// </summary>
-    internal static unsafe void ApplyOffsetToExternalFHolderBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningFHolder* h)
+    internal static unsafe void ApplyOffsetToExternalFHolderBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningFHolder* h)
     {
         rqi(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderRBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningGHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderRBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningGHolderR* h)
     {
         rqh(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalHHolderSlantedBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningHHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalHHolderSlantedBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningHHolderSlanted* h)
     {
         rqg(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalHHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningHHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalHHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningHHolderStandard* h)
     {
         rqf(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalMHolderBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningMHolder* h)
+    internal static unsafe void ApplyOffsetToExternalMHolderBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningMHolder* h)
     {
         rqe(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalNHolderSBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningNHolderS* h)
+    internal static unsafe void ApplyOffsetToExternalNHolderSBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningNHolderS* h)
     {
         rqd(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalNHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningNHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalNHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningNHolderStandard* h)
     {
         rqc(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalOHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningOHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalOHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningOHolderStandard* h)
     {
         rqb(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalPHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningPHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalPHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningPHolderStandard* h)
     {
         rqa(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalRHolderBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningRHolder* h)
+    internal static unsafe void ApplyOffsetToExternalRHolderBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningRHolder* h)
     {
         rpz(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalSHolderRBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningSHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalSHolderRBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningSHolderR* h)
     {
         rpy(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalTHolderStandardBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningTHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalTHolderStandardBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningTHolderStandard* h)
     {
         rpx(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalXHolderBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningXHolder* h)
+    internal static unsafe void ApplyOffsetToExternalXHolderBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningXHolder* h)
     {
         rpw(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalZHolderBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.ExternalTurningZHolder* h)
+    internal static unsafe void ApplyOffsetToExternalZHolderBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.ExternalTurningZHolder* h)
     {
         rpv(h, *(double*)c);
     }
@@ -777,17 +777,17 @@ internal partial class Module1
     /// Boring bars in the br group are limited to F, K and U. Each has its own routine, separate
     /// from the bo, bq and ch routines for the same bar.
     /// </summary>
-    internal static unsafe void ApplyOffsetToBoringBarFBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.BoringBarF* h)
+    internal static unsafe void ApplyOffsetToBoringBarFBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.BoringBarF* h)
     {
         rpu(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarKBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.BoringBarK* h)
+    internal static unsafe void ApplyOffsetToBoringBarKBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.BoringBarK* h)
     {
         rpt(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarUBr(global::WelveTra.NativeHelpers.br.__l2.aqs* c, global::Turning.BoringBarU* h)
+    internal static unsafe void ApplyOffsetToBoringBarUBr(global::WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, global::Turning.BoringBarU* h)
     {
         rps(h, *(double*)c);
     }
@@ -798,82 +798,82 @@ internal partial class Module1
     /// in br, but each group calls a distinct routine. For example, ExternalTurningAHolderStandard
     /// goes to rpr here and to rqo in br, so the two must not be swapped.
     /// </summary>
-    internal static unsafe void ApplyOffsetToExternalAHolderStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningAHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalAHolderStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningAHolderStandard* h)
     {
         rpr(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalBHolderBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningBHolder* h)
+    internal static unsafe void ApplyOffsetToExternalBHolderBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningBHolder* h)
     {
         rpq(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalDHolderStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningDHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalDHolderStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningDHolderStandard* h)
     {
         rpp(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalEHolderStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningEHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalEHolderStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningEHolderStandard* h)
     {
         rpo(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalFHolderBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningFHolder* h)
+    internal static unsafe void ApplyOffsetToExternalFHolderBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningFHolder* h)
     {
         rpn(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderRBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningGHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderRBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningGHolderR* h)
     {
         rpm(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningGHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningGHolderStandard* h)
     {
         rpl(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalHHolderStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningHHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalHHolderStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningHHolderStandard* h)
     {
         rpk(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalJHolderBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningJHolder* h)
+    internal static unsafe void ApplyOffsetToExternalJHolderBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningJHolder* h)
     {
         rpj(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalKHolderBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningKHolder* h)
+    internal static unsafe void ApplyOffsetToExternalKHolderBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningKHolder* h)
     {
         rpi(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalLHolderBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningLHolder* h)
+    internal static unsafe void ApplyOffsetToExternalLHolderBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningLHolder* h)
     {
         rph(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalMHolderBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningMHolder* h)
+    internal static unsafe void ApplyOffsetToExternalMHolderBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningMHolder* h)
     {
         rpg(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalNHolderStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningNHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalNHolderStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningNHolderStandard* h)
     {
         rpf(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalPHolderStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningPHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalPHolderStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningPHolderStandard* h)
     {
         rpe(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalRHolderBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningRHolder* h)
+    internal static unsafe void ApplyOffsetToExternalRHolderBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningRHolder* h)
     {
         rpd(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalSHolderRBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.ExternalTurningSHolderR* h)
+    internal static unsafe void ApplyOffsetToExternalSHolderRBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.ExternalTurningSHolderR* h)
     {
         rpc(h, *(double*)c);
     }
@@ -882,42 +882,42 @@ internal partial class Module1
     /// BoringBarF appears in the br, bq and ch groups, each time with a different routine: rpu, rpb
     /// and roi.
     /// </summary>
-    internal static unsafe void ApplyOffsetToBoringBarFBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarF* h)
+    internal static unsafe void ApplyOffsetToBoringBarFBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarF* h)
     {
         rpb(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarLAngledBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarLAngled* h)
+    internal static unsafe void ApplyOffsetToBoringBarLAngledBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarLAngled* h)
     {
         rpa(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarLStandardBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarLStandard* h)
+    internal static unsafe void ApplyOffsetToBoringBarLStandardBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarLStandard* h)
     {
         roz(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarPAngledBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarPAngled* h)
+    internal static unsafe void ApplyOffsetToBoringBarPAngledBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarPAngled* h)
     {
         roy(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarPSlantedBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarPSlanted* h)
+    internal static unsafe void ApplyOffsetToBoringBarPSlantedBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarPSlanted* h)
     {
         rox(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarQBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarQ* h)
+    internal static unsafe void ApplyOffsetToBoringBarQBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarQ* h)
     {
         row(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarXBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarX* h)
+    internal static unsafe void ApplyOffsetToBoringBarXBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarX* h)
     {
         rov(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarYBq(global::WelveTra.NativeHelpers.bq.__l2.aqu* c, global::Turning.BoringBarY* h)
+    internal static unsafe void ApplyOffsetToBoringBarYBq(global::WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, global::Turning.BoringBarY* h)
     {
         rou(h, *(double*)c);
     }
@@ -928,57 +928,57 @@ internal partial class Module1
     /// covers GroovingHolderCylindrical. The other groups reach grooving only through
     /// GroovingHolder in bo.
     /// </summary>
-    internal static unsafe void ApplyOffsetToExternalFHolderCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningFHolder* h)
+    internal static unsafe void ApplyOffsetToExternalFHolderCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningFHolder* h)
     {
         rot(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalGHolderStandardCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningGHolderStandard* h)
+    internal static unsafe void ApplyOffsetToExternalGHolderStandardCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningGHolderStandard* h)
     {
         ros(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalHHolderSlantedCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningHHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalHHolderSlantedCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningHHolderSlanted* h)
     {
         ror(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalJHolderCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningJHolder* h)
+    internal static unsafe void ApplyOffsetToExternalJHolderCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningJHolder* h)
     {
         roq(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalKHolderCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningKHolder* h)
+    internal static unsafe void ApplyOffsetToExternalKHolderCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningKHolder* h)
     {
         rop(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalLHolderCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningLHolder* h)
+    internal static unsafe void ApplyOffsetToExternalLHolderCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningLHolder* h)
     {
         roo(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalOHolderSlantedCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningOHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalOHolderSlantedCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningOHolderSlanted* h)
     {
         ron(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalPHolderSlantedCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningPHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalPHolderSlantedCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningPHolderSlanted* h)
     {
         rom(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalQHolderCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningQHolder* h)
+    internal static unsafe void ApplyOffsetToExternalQHolderCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningQHolder* h)
     {
         rol(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalRHolderCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningRHolder* h)
+    internal static unsafe void ApplyOffsetToExternalRHolderCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningRHolder* h)
     {
         rok(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToExternalTHolderSlantedCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.ExternalTurningTHolderSlanted* h)
+    internal static unsafe void ApplyOffsetToExternalTHolderSlantedCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.ExternalTurningTHolderSlanted* h)
     {
         roj(h, *(double*)c);
     }
@@ -987,52 +987,52 @@ internal partial class Module1
     /// Boring bars in the ch group follow the same rule: one routine per bar type, never reused
     /// from another group.
     /// </summary>
-    internal static unsafe void ApplyOffsetToBoringBarFCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarF* h)
+    internal static unsafe void ApplyOffsetToBoringBarFCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarF* h)
     {
         roi(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarKCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarK* h)
+    internal static unsafe void ApplyOffsetToBoringBarKCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarK* h)
     {
         roh(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarLAngledCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarLAngled* h)
+    internal static unsafe void ApplyOffsetToBoringBarLAngledCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarLAngled* h)
     {
         rog(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarLStandardCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarLStandard* h)
+    internal static unsafe void ApplyOffsetToBoringBarLStandardCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarLStandard* h)
     {
         rof(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarPAngledCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarPAngled* h)
+    internal static unsafe void ApplyOffsetToBoringBarPAngledCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarPAngled* h)
     {
         roe(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarPSlantedCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarPSlanted* h)
+    internal static unsafe void ApplyOffsetToBoringBarPSlantedCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarPSlanted* h)
     {
         rod(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarQCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarQ* h)
+    internal static unsafe void ApplyOffsetToBoringBarQCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarQ* h)
     {
         roc(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarSCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarS* h)
+    internal static unsafe void ApplyOffsetToBoringBarSCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarS* h)
     {
         rob(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarXCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarX* h)
+    internal static unsafe void ApplyOffsetToBoringBarXCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarX* h)
     {
         roa(h, *(double*)c);
     }
 
-    internal static unsafe void ApplyOffsetToBoringBarYCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.BoringBarY* h)
+    internal static unsafe void ApplyOffsetToBoringBarYCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.BoringBarY* h)
     {
         rnz(h, *(double*)c);
     }
@@ -1041,7 +1041,7 @@ internal partial class Module1
     /// Last ch pairing. GroovingHolderCylindrical is a separate type from GroovingHolder, so it
     /// does not reach rrj.
     /// </summary>
-    internal static unsafe void ApplyOffsetToGroovingHolderCylindricalCh(global::WelveTra.NativeHelpers.ch.__l2.aqw* c, global::Turning.GroovingHolderCylindrical* h)
+    internal static unsafe void ApplyOffsetToGroovingHolderCylindricalCh(global::WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, global::Turning.GroovingHolderCylindrical* h)
     {
         rny(h, *(double*)c);
     }

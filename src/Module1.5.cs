@@ -1,3 +1,4 @@
+using std;
 using System.Runtime.CompilerServices;
 using System.Security;
 

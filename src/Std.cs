@@ -21,6 +21,24 @@ namespace std
     internal struct ValueHolder { }
     internal struct ValueSlot { }
     internal struct OperandBlock { }
+    internal struct BlockAllocator { }
+    internal struct NodeAllocator { }
+    internal struct ProfileAllocator { }
+    internal struct MeshVertexAllocator { }
+    internal struct SegmentAllocator { }
+    internal struct CutterBlock { }
+    internal struct InsertSizeBlock { }
+    internal struct InsertSizeEntry { }
+    internal struct _One_then_variadic_args_t { }
+    internal struct _Zero_then_variadic_args_t { }
+
+    /// <summary>A cutter slot: the cutter pointer in its first word.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct ClockTrace { }
+
+    /// <summary>A holder slot: the holder pointer in its first word.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct HolderEntry { }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal struct _Iterator_base12 { }
@@ -83,6 +101,36 @@ namespace std
         internal SIM_API.ReportEntry* _Myfirst;
         internal SIM_API.ReportEntry* _Mylast;
         internal SIM_API.ReportEntry* _Myend;
+    }
+
+    internal unsafe struct SegmentVector
+    {
+        internal Profile.Segment* _Myfirst;
+        internal Profile.Segment* _Mylast;
+        internal Profile.Segment* _Myend;
+    }
+
+    /// <summary>A vector of blocks, its capacity counted in bytes.</summary>
+    internal unsafe struct BlockStorage
+    {
+        internal byte* _Myfirst;
+        internal byte* _Mylast;
+        internal byte* _Myend;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct BlockContainer { }
+
+    /// <summary>A list: its first node, each node pointing to the next, and the count.</summary>
+    internal unsafe struct ProfileList
+    {
+        internal ProfileNode* _Myhead;
+        internal ulong _Mysize;
+    }
+
+    internal unsafe struct ProfileNode
+    {
+        internal ProfileNode* _Next;
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 24)]

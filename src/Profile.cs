@@ -1,0 +1,6 @@
+namespace Profile
+{
+    internal struct Segment { }
+
+    internal struct Type { }
+}
