@@ -1,0 +1,123 @@
+using System;
+using Turning;
+using WelveTra.NativeHelpers;
+using Xunit;
+using static Native;
+
+public unsafe class HolderReleaseTests
+{
+    [Fact]
+    public void ReleaseFreesTheHolderThatAHandleHolds()
+    {
+        std.ExternalTurningLHolderHandle l; Module1.ReleaseHolderL(Module1.StoreExternalTurningLHolderPointer(&l, New<ExternalTurningLHolder>()));
+        std.ExternalTurningKHolderHandle k; Module1.ReleaseHolderK(Module1.StoreExternalTurningKHolderPointer(&k, New<ExternalTurningKHolder>()));
+        std.ExternalTurningJHolderHandle j; Module1.ReleaseHolderJ(Module1.StoreExternalTurningJHolderPointer(&j, New<ExternalTurningJHolder>()));
+        std.ExternalTurningHHolderStandardHandle hs; Module1.ReleaseStandardHolderH(Module1.StoreExternalTurningHHolderStandardPointer(&hs, New<ExternalTurningHHolderStandard>()));
+        std.ExternalTurningHHolderSlantedHandle hl; Module1.ReleaseSlantedHolderH(Module1.StoreExternalTurningHHolderSlantedPointer(&hl, New<ExternalTurningHHolderSlanted>()));
+        std.ExternalTurningGHolderStandardHandle gs; Module1.ReleaseStandardHolderG(Module1.StoreExternalTurningGHolderStandardPointer(&gs, New<ExternalTurningGHolderStandard>()));
+        std.ExternalTurningGHolderRNeckHandle gn; Module1.ReleaseNeckHolderG(Module1.StoreExternalTurningGHolderRNeckPointer(&gn, New<ExternalTurningGHolderRNeck>()));
+        std.ExternalTurningGHolderRHandle gr; Module1.ReleaseHolderGR(Module1.StoreExternalTurningGHolderRPointer(&gr, New<ExternalTurningGHolderR>()));
+        std.ExternalTurningFHolderHandle f; Module1.ReleaseHolderF(Module1.StoreExternalTurningFHolderPointer(&f, New<ExternalTurningFHolder>()));
+        std.ExternalTurningEHolderWHandle ew; Module1.ReleaseBufferX(Module1.StoreExternalTurningEHolderWPointer(&ew, New<ExternalTurningEHolderW>()));
+        std.ExternalTurningEHolderStandardHandle es; Module1.ReleaseStandardHolderE(Module1.StoreExternalTurningEHolderStandardPointer(&es, New<ExternalTurningEHolderStandard>()));
+        std.ExternalTurningDHolderWHandle dw; Module1.ReleaseBufferV(Module1.StoreExternalTurningDHolderWPointer(&dw, New<ExternalTurningDHolderW>()));
+        std.ExternalTurningDHolderStandardHandle ds; Module1.ReleaseStandardHolderD(Module1.StoreExternalTurningDHolderStandardPointer(&ds, New<ExternalTurningDHolderStandard>()));
+        std.ExternalTurningDHolderRHandle dr; Module1.ReleaseHolderDR(Module1.StoreExternalTurningDHolderRPointer(&dr, New<ExternalTurningDHolderR>()));
+        std.ExternalTurningCHolderStandardHandle cs; Module1.ReleaseStandardHolderC(Module1.StoreExternalTurningCHolderStandardPointer(&cs, New<ExternalTurningCHolderStandard>()));
+        std.ExternalTurningCHolderRHandle cr; Module1.ReleaseHolderCR(Module1.StoreExternalTurningCHolderRPointer(&cr, New<ExternalTurningCHolderR>()));
+        std.ExternalTurningBHolderHandle b; Module1.ReleaseHolderB(Module1.StoreExternalTurningBHolderPointer(&b, New<ExternalTurningBHolder>()));
+        std.ExternalTurningAHolderWHandle aw; Module1.ReleaseBufferP(Module1.StoreExternalTurningAHolderWPointer(&aw, New<ExternalTurningAHolderW>()));
+        std.ExternalTurningAHolderStandardHandle a; Module1.ReleaseHandleO(Module1.StoreExternalTurningAHolderStandardPointer(&a, New<ExternalTurningAHolderStandard>()));
+        std.ExternalTurningAHolderRHandle ar; Module1.ReleaseHolderAR(Module1.StoreExternalTurningAHolderRPointer(&ar, New<ExternalTurningAHolderR>()));
+        // Releasing leaves the handle as it was: it still reads the holder's address.
+        Assert.NotEqual(0L, *(long*)&ar);
+    }
+
+    [Fact]
+    public void AnEmptyHandleIsLeftAlone()
+    {
+        std.ExternalTurningGHolderRHandle gr = default;
+        std.ExternalTurningEHolderWHandle ew = default;
+        std.ExternalTurningAHolderStandardHandle a = default;
+        Module1.ReleaseHolderGR(&gr);
+        Module1.ReleaseBufferX(&ew);
+        Module1.ReleaseHandleO(&a);
+        Assert.Equal(0L, *(long*)&gr + *(long*)&ew + *(long*)&a);
+    }
+
+    [Fact]
+    public void DisposingAMillingSlotFreesTheToolAndEmptiesTheSlot()
+    {
+        std.BallMillHandle ball; *(BallMill**)&ball = New<BallMill>();
+        std.EndMillHandle end; *(EndMill**)&end = New<EndMill>();
+        std.TapRightHandle tap; *(TapRight**)&tap = New<TapRight>();
+        std.CustomMillHandle custom = default;
+        Module1.DisposeNodeM2(&ball);
+        Module1.DisposeNodeU(&end);
+        Module1.DisposeNodeD(&tap);
+        Module1.DisposeNodeM(&custom);
+        Assert.Equal(0L, *(long*)&ball + *(long*)&end + *(long*)&tap + *(long*)&custom);
+
+        std.MillingToolPointer tool;
+        *(ToolMilling**)&tool = New<ToolMilling>();
+        Assert.True(Module1.HasValueK(&tool));
+        Module1.DisposeValueK(&tool);
+        Assert.False(Module1.HasValueK(&tool));
+        Module1.DisposeValueK(&tool);
+    }
+
+    [Fact]
+    public void CutterAndHolderPointersTellFullFromEmpty()
+    {
+        Cutter* cutter = New<Cutter>();
+        Holder* holder = New<Holder>();
+        std.CutterPointer c = default;
+        std.HolderPointer h = default;
+        Assert.False(Module1.HasValueU(&c));
+        Assert.False(Module1.HasValueT(&h));
+        Assert.True(Module1.GetHolderT(&h) == null);
+        Module1.ReleaseRawT(&h);
+        *(Cutter**)&c = cutter;
+        *(Holder**)&h = holder;
+        Assert.True(Module1.HasValueU(&c));
+        Assert.True(Module1.HasValueT(&h));
+        Assert.True(Module1.GetCutterU(&c) == cutter);
+        Assert.True(Module1.GetHolderT(&h) == holder);
+        Assert.True(Module1.GetHolderT2(&h) == holder);
+        Module1.ReleaseRawT(&h);
+        Module1.delete(cutter, (ulong)sizeof(Cutter));
+    }
+
+    [Fact]
+    public void ParameterValuesCopyAndMarkersKeepTheirTarget()
+    {
+        var target = new InsertFeedHelpers.InsertFeedArgs.InsertFeedValue { Value = 0 };
+        var source = new InsertFeedHelpers.InsertFeedArgs.InsertFeedValue { Value = 0.25 };
+        Assert.True(Module1.AssignDoubleBg(&target, &source) == &target);
+        Assert.Equal(0.25, target.Value);
+        Assert.Equal(0.25, source.Value);
+
+        // The thread pitch copies four bytes and no more.
+        long wide = -1;
+        var pitch = new ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue { Value = 14 };
+        var into = (ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue*)&wide;
+        Assert.True(Module1.AssignIntCa(into, &pitch) == into);
+        Assert.Equal(14, into->Value);
+        Assert.Equal(-1, ((int*)&wide)[1]);
+
+        var marker = new ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker();
+        var other = new ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker();
+        Assert.True(Module1.AssignAru(&marker, &other) == &marker);
+    }
+
+    [Fact]
+    public void BindReturnsItsFirstArgument()
+    {
+        std.HolderRef bound;
+        std.ExternalTurningAHolderRRef a;
+        std.ExternalTurningPHolderStandardRef p;
+        Assert.True(Module1.BindAze(&bound, &a) == &bound);
+        Assert.True(Module1.BindBae(&bound, null) == &bound);
+        Assert.True(Module1.BindAzx(&bound, (std.ExternalTurningLHolderRef*)&p) == &bound);
+    }
+}

@@ -1,0 +1,10 @@
+// Makes tool objects the way the host's code does: a block from the module's own allocation.
+static unsafe class Native
+{
+    internal static T* New<T>() where T : unmanaged
+    {
+        T* p = (T*)Module1.AllocateMemory((ulong)sizeof(T));
+        *p = default;
+        return p;
+    }
+}
