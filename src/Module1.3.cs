@@ -3,7 +3,7 @@ internal partial class Module1
     /// <summary>
     /// Returns c exactly as given; source is never read, so its value, including null, has no
     /// effect. The same holds for every ForwardPointerVia method below. Only the parameter type
-    /// differs, which lets each holder view be paired with an azd pointer without a cast at the
+    /// differs, which lets each holder view be paired with a HolderRef pointer without a cast at the
     /// call site.
     /// </summary>
     internal static unsafe global::std.HolderRef* ForwardPointerViaBaf(global::std.HolderRef* c, global::std.ExternalTurningQHolderRef* source)
@@ -157,7 +157,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Insert-side version of the forwarders: a bbi pointer comes back unchanged, and the insert
+    /// Insert-side version of the forwarders: a CutterBlock pointer comes back unchanged, and the insert
     /// view in source is never read. Every ForwardBbiPointerVia overload below behaves the same and
     /// differs only in the view type it accepts.
     /// </summary>
@@ -316,7 +316,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Identity on an azd pointer. It is not dereferenced, so null or a dangling value passes
+    /// Identity on a HolderRef pointer. It is not dereferenced, so null or a dangling value passes
     /// through unchanged.
     /// </summary>
     internal static unsafe global::std.HolderRef* ReturnAzdPointer(global::std.HolderRef* _Arg)
@@ -337,7 +337,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Identity on a bbi pointer. Like ReturnAzdPointer, it never dereferences the argument, so any
+    /// Identity on a CutterBlock pointer. Like ReturnAzdPointer, it never dereferences the argument, so any
     /// value, including null, comes back as given.
     /// </summary>
     internal static unsafe global::std.CutterBlock* ReturnBbiPointer(global::std.CutterBlock* _Arg)
@@ -610,7 +610,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// Same pattern as the bo group, but the value comes from an aqq and each holder type has its
+    /// Same pattern as the bo group, but the value comes from a SecondDoubleValue and each holder type has its
     /// own routine here. Even for the same holder type the routine differs from the bo group:
     /// ExternalTurningAHolderR goes to rqx here but to rso there.
     /// </summary>
@@ -660,7 +660,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// br group: the double is read from the start of an aqs. The holder types covered overlap
+    /// br group: the double is read from the start of a ThirdDoubleValue. The holder types covered overlap
     /// with, but are not the same as, the bo, bp and bq groups. For example, ExternalTurningFHolder
     /// and BoringBarF appear here but not in bo. Each pairing still has its own routine, such as
     /// rqp for ExternalTurningAHolderR.
@@ -794,7 +794,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// bq group: the double is read from the start of an aqu. Several holder types here also appear
+    /// bq group: the double is read from the start of a FourthDoubleValue. Several holder types here also appear
     /// in br, but each group calls a distinct routine. For example, ExternalTurningAHolderStandard
     /// goes to rpr here and to rqo in br, so the two must not be swapped.
     /// </summary>
@@ -924,7 +924,7 @@ internal partial class Module1
 
 
     /// <summary>
-    /// ch group: the double is read from the start of an aqw. This is the only group shown that
+    /// ch group: the double is read from the start of a FifthDoubleValue. This is the only group shown that
     /// covers GroovingHolderCylindrical. The other groups reach grooving only through
     /// GroovingHolder in bo.
     /// </summary>
