@@ -1,5 +1,5 @@
 using Xunit;
-using static Native;
+using static NativeObjects;
 
 public unsafe class ContainerTests
 {

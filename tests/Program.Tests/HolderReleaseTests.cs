@@ -2,7 +2,7 @@ using System;
 using Turning;
 using WelveTra.NativeHelpers;
 using Xunit;
-using static Native;
+using static NativeObjects;
 
 public unsafe class HolderReleaseTests
 {

@@ -1,6 +1,6 @@
 using Turning;
 using Xunit;
-using static Native;
+using static NativeObjects;
 
 public unsafe class OwnershipTests
 {

@@ -1,7 +1,7 @@
 using Turning;
 using WelveTra.NativeHelpers;
 using Xunit;
-using static Native;
+using static NativeObjects;
 using First = WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue;
 using Second = WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue;
 using Third = WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue;

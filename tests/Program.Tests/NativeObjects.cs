@@ -1,5 +1,5 @@
 // Makes tool objects the way the host's code does: a block from the module's own allocation.
-static unsafe class Native
+static unsafe class NativeObjects
 {
     internal static T* New<T>() where T : unmanaged
     {
