@@ -113,7 +113,7 @@ internal partial class Module1
     /// The W variants do not pair a destructor call with delete. The handle, viewed as a Ref at the
     /// same address, goes to one delete helper together with the address already read.
     /// </summary>
-    internal static unsafe void ReleaseBufferX(std.ExternalTurningEHolderWHandle* c)
+    internal static unsafe void ReleaseWHolderE(std.ExternalTurningEHolderWHandle* c)
     {
       ulong address = (ulong) *(long*) c;
       if (address == 0UL)
@@ -133,7 +133,7 @@ internal partial class Module1
       Module1.delete((void*) holder, 520UL);
     }
 
-    internal static unsafe void ReleaseBufferV(std.ExternalTurningDHolderWHandle* c)
+    internal static unsafe void ReleaseWHolderD(std.ExternalTurningDHolderWHandle* c)
     {
       ulong address = (ulong) *(long*) c;
       if (address == 0UL)
@@ -196,7 +196,7 @@ internal partial class Module1
       Module1.delete((void*) holder, 520UL);
     }
 
-    internal static unsafe void ReleaseBufferP(std.ExternalTurningAHolderWHandle* c)
+    internal static unsafe void ReleaseWHolderA(std.ExternalTurningAHolderWHandle* c)
     {
       ulong address = (ulong) *(long*) c;
       if (address == 0UL)
@@ -208,7 +208,7 @@ internal partial class Module1
     /// Only the address reaches the delete helper here, with the second argument fixed at 1. No
     /// separate destructor call or sized delete is made.
     /// </summary>
-    internal static unsafe void ReleaseHandleO(std.ExternalTurningAHolderStandardHandle* c)
+    internal static unsafe void ReleaseStandardHolderA(std.ExternalTurningAHolderStandardHandle* c)
     {
       ulong address = (ulong) *(long*) c;
       if (address == 0UL)
@@ -228,106 +228,106 @@ internal partial class Module1
 
     /// <summary>
     /// Unlike the holder releases above, this makes no zero check. The handle is reinterpreted as a
-    /// Ref at the same address and goes straight to ResetCustomMill. Every DisposeNode method below
+    /// Ref at the same address and goes straight to ResetCustomMill. Every Dispose method below
     /// follows this pattern for its own tool type.
     /// </summary>
-    internal static unsafe void DisposeNodeM(std.CustomMillHandle* c) => Module1.ResetCustomMill((std.CustomMillRef*) c);
+    internal static unsafe void DisposeCustomMill(std.CustomMillHandle* c) => Module1.ResetCustomMill((std.CustomMillRef*) c);
 
-    internal static unsafe void DisposeNodeL(std.HighFeedMillHandle* c) => Module1.ResetHighFeedMill((std.HighFeedMillRef*) c);
+    internal static unsafe void DisposeHighFeedMill(std.HighFeedMillHandle* c) => Module1.ResetHighFeedMill((std.HighFeedMillRef*) c);
 
-    internal static unsafe void DisposeNodeK(std.LensFormMillHandle* c) => Module1.ResetLensFormMill((std.LensFormMillRef*) c);
+    internal static unsafe void DisposeLensFormMill(std.LensFormMillHandle* c) => Module1.ResetLensFormMill((std.LensFormMillRef*) c);
 
-    internal static unsafe void DisposeNodeJ(std.BarrelFormMillHandle* c) => Module1.ResetBarrelFormMill((std.BarrelFormMillRef*) c);
+    internal static unsafe void DisposeBarrelFormMill(std.BarrelFormMillHandle* c) => Module1.ResetBarrelFormMill((std.BarrelFormMillRef*) c);
 
-    internal static unsafe void DisposeNodeI(std.OvalFormMillHandle* c) => Module1.ResetOvalFormMill((std.OvalFormMillRef*) c);
+    internal static unsafe void DisposeOvalFormMill(std.OvalFormMillHandle* c) => Module1.ResetOvalFormMill((std.OvalFormMillRef*) c);
 
-    internal static unsafe void DisposeNodeH(std.TapMillHandle* c) => Module1.ResetTapMill((std.TapMillRef*) c);
+    internal static unsafe void DisposeTapMill(std.TapMillHandle* c) => Module1.ResetTapMill((std.TapMillRef*) c);
 
-    internal static unsafe void DisposeNodeG(std.FormMillHandle* c) => Module1.ResetFormMill((std.FormMillRef*) c);
+    internal static unsafe void DisposeFormMill(std.FormMillHandle* c) => Module1.ResetFormMill((std.FormMillRef*) c);
 
-    internal static unsafe void DisposeNodeF(std.ThreadMillHandle* c) => Module1.ResetThreadMill((std.ThreadMillRef*) c);
+    internal static unsafe void DisposeThreadMill(std.ThreadMillHandle* c) => Module1.ResetThreadMill((std.ThreadMillRef*) c);
 
-    internal static unsafe void DisposeNodeE(std.TaperMillHandle* c) => Module1.ResetTaperMill((std.TaperMillRef*) c);
+    internal static unsafe void DisposeTaperMill(std.TaperMillHandle* c) => Module1.ResetTaperMill((std.TaperMillRef*) c);
 
-    internal static unsafe void DisposeNodeD(std.TapRightHandle* c) => Module1.ResetTapRight((std.TapRightRef*) c);
+    internal static unsafe void DisposeTapRight(std.TapRightHandle* c) => Module1.ResetTapRight((std.TapRightRef*) c);
 
-    internal static unsafe void DisposeNodeC(std.TapLeftHandle* c) => Module1.ResetTapLeft((std.TapLeftRef*) c);
+    internal static unsafe void DisposeTapLeft(std.TapLeftHandle* c) => Module1.ResetTapLeft((std.TapLeftRef*) c);
 
-    internal static unsafe void DisposeNodeB(std.SpotDrillHandle* c) => Module1.ResetSpotDrill((std.SpotDrillRef*) c);
+    internal static unsafe void DisposeSpotDrill(std.SpotDrillHandle* c) => Module1.ResetSpotDrill((std.SpotDrillRef*) c);
 
-    internal static unsafe void DisposeNodeA(std.SlotMillHandle* c) => Module1.ResetSlotMill((std.SlotMillRef*) c);
+    internal static unsafe void DisposeSlotMill(std.SlotMillHandle* c) => Module1.ResetSlotMill((std.SlotMillRef*) c);
 
-    internal static unsafe void DisposeNodeZ(std.ReamerHandle* c) => Module1.ResetReamer((std.ReamerRef*) c);
+    internal static unsafe void DisposeReamer(std.ReamerHandle* c) => Module1.ResetReamer((std.ReamerRef*) c);
 
-    internal static unsafe void DisposeNodeY(std.RadiusMillHandle* c) => Module1.ResetRadiusMill((std.RadiusMillRef*) c);
+    internal static unsafe void DisposeRadiusMill(std.RadiusMillHandle* c) => Module1.ResetRadiusMill((std.RadiusMillRef*) c);
 
-    internal static unsafe void DisposeNodeX(std.LollipopMillHandle* c) => Module1.ResetLollipopMill((std.LollipopMillRef*) c);
+    internal static unsafe void DisposeLollipopMill(std.LollipopMillHandle* c) => Module1.ResetLollipopMill((std.LollipopMillRef*) c);
 
-    internal static unsafe void DisposeNodeW(std.FlatMillHandle* c) => Module1.ResetFlatMill((std.FlatMillRef*) c);
+    internal static unsafe void DisposeFlatMill(std.FlatMillHandle* c) => Module1.ResetFlatMill((std.FlatMillRef*) c);
 
-    internal static unsafe void DisposeNodeV(std.FaceMillHandle* c) => Module1.ResetFaceMill((std.FaceMillRef*) c);
+    internal static unsafe void DisposeFaceMill(std.FaceMillHandle* c) => Module1.ResetFaceMill((std.FaceMillRef*) c);
 
-    internal static unsafe void DisposeNodeU(std.EndMillHandle* c) => Module1.ResetEndMill((std.EndMillRef*) c);
+    internal static unsafe void DisposeEndMill(std.EndMillHandle* c) => Module1.ResetEndMill((std.EndMillRef*) c);
 
-    internal static unsafe void DisposeNodeT(std.DoveMillHandle* c) => Module1.ResetDoveMill((std.DoveMillRef*) c);
+    internal static unsafe void DisposeDoveMill(std.DoveMillHandle* c) => Module1.ResetDoveMill((std.DoveMillRef*) c);
 
-    internal static unsafe void DisposeNodeS(std.CounterBoreHandle* c) => Module1.ResetCounterBore((std.CounterBoreRef*) c);
+    internal static unsafe void DisposeCounterBore(std.CounterBoreHandle* c) => Module1.ResetCounterBore((std.CounterBoreRef*) c);
 
-    internal static unsafe void DisposeNodeR(std.CounterSinkHandle* c) => Module1.ResetCounterSink((std.CounterSinkRef*) c);
+    internal static unsafe void DisposeCounterSink(std.CounterSinkHandle* c) => Module1.ResetCounterSink((std.CounterSinkRef*) c);
 
-    internal static unsafe void DisposeNodeQ(std.CommonDrillHandle* c) => Module1.ResetCommonDrill((std.CommonDrillRef*) c);
+    internal static unsafe void DisposeCommonDrill(std.CommonDrillHandle* c) => Module1.ResetCommonDrill((std.CommonDrillRef*) c);
 
-    internal static unsafe void DisposeNodeP(std.ChamferMillHandle* c) => Module1.ResetChamferMill((std.ChamferMillRef*) c);
+    internal static unsafe void DisposeChamferMill(std.ChamferMillHandle* c) => Module1.ResetChamferMill((std.ChamferMillRef*) c);
 
-    internal static unsafe void DisposeNodeO(std.CenterDrillHandle* c) => Module1.ResetCenterDrill((std.CenterDrillRef*) c);
+    internal static unsafe void DisposeCenterDrill(std.CenterDrillHandle* c) => Module1.ResetCenterDrill((std.CenterDrillRef*) c);
 
-    internal static unsafe void DisposeNodeN(std.BullNoseMillHandle* c) => Module1.ResetBullNoseMill((std.BullNoseMillRef*) c);
+    internal static unsafe void DisposeBullNoseMill(std.BullNoseMillHandle* c) => Module1.ResetBullNoseMill((std.BullNoseMillRef*) c);
 
-    internal static unsafe void DisposeNodeM2(std.BallMillHandle* c) => Module1.ResetBallMill((std.BallMillRef*) c);
+    internal static unsafe void DisposeBallMill(std.BallMillHandle* c) => Module1.ResetBallMill((std.BallMillRef*) c);
 
     /// <summary>
     /// An eight-byte read of the pointer decides presence, and any non-zero address counts as a
     /// value. U1 marshalling returns the bool to native callers as a single byte.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasValueK(std.MillingToolPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
+    internal static unsafe bool HasMillingTool(std.MillingToolPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
 
     /// <summary>
-    /// Same pattern as the DisposeNode methods: no zero check is made before the reset, even though
-    /// HasValueK exists for that test.
+    /// Same pattern as the Dispose methods: no zero check is made before the reset, even though
+    /// HasMillingTool exists for that test.
     /// </summary>
-    internal static unsafe void DisposeValueK(std.MillingToolPointer* c) => Module1.ResetMillingTool((std.MillingToolRef*) c);
+    internal static unsafe void DisposeMillingTool(std.MillingToolPointer* c) => Module1.ResetMillingTool((std.MillingToolRef*) c);
 
     /// <summary>
-    /// Same test as HasValueK, applied to a cutter pointer.
+    /// Same test as HasMillingTool, applied to a cutter pointer.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasValueU(std.CutterPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
+    internal static unsafe bool HasCutter(std.CutterPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
 
     /// <summary>
     /// Returns the stored pointer as is. On an empty pointer that is null, so callers need
-    /// HasValueU to be true before dereferencing.
+    /// HasCutter to be true before dereferencing.
     /// </summary>
-    internal static unsafe Turning.Cutter* GetCutterU(std.CutterPointer* c) => (Turning.Cutter*) *(long*) c;
+    internal static unsafe Turning.Cutter* GetCutter(std.CutterPointer* c) => (Turning.Cutter*) *(long*) c;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasValueT(std.HolderPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
+    internal static unsafe bool HasHolder(std.HolderPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
 
     /// <summary>
-    /// Returns null for an empty pointer. Test HasValueT first if the result will be dereferenced.
+    /// Returns null for an empty pointer. Test HasHolder first if the result will be dereferenced.
     /// </summary>
-    internal static unsafe Turning.Holder* GetHolderT(std.HolderPointer* c) => (Turning.Holder*) *(long*) c;
+    internal static unsafe Turning.Holder* GetHolder(std.HolderPointer* c) => (Turning.Holder*) *(long*) c;
 
     /// <summary>
-    /// Reads exactly the same eight bytes as GetHolderT and returns the same address.
+    /// Reads exactly the same eight bytes as GetHolder and returns the same address.
     /// </summary>
-    internal static unsafe Turning.Holder* GetHolderT2(std.HolderPointer* c) => (Turning.Holder*) *(long*) c;
+    internal static unsafe Turning.Holder* PointToHolder(std.HolderPointer* c) => (Turning.Holder*) *(long*) c;
 
     /// <summary>
     /// Frees the 16-byte block behind a holder pointer. No destructor runs, so only the memory is
     /// returned. A zero address returns early.
     /// </summary>
-    internal static unsafe void ReleaseRawT(std.HolderPointer* c)
+    internal static unsafe void ReleaseHolderPointer(std.HolderPointer* c)
     {
       ulong address = (ulong) *(long*) c;
       if (address == 0UL)
@@ -338,7 +338,7 @@ internal partial class Module1
     /// <summary>
     /// The list pointer is passed on unchanged. Emptying it is left to ClearProfileList.
     /// </summary>
-    internal static unsafe void ResetJ(std.ProfileList* c) => Module1.ClearProfileList(c);
+    internal static unsafe void ResetProfileList(std.ProfileList* c) => Module1.ClearProfileList(c);
 
     /// <summary>
     /// _Val is handed over by pointer. This method itself neither reads nor changes it.
@@ -352,300 +352,300 @@ internal partial class Module1
     /// The same address serves as both the block storage and the allocator view of the container.
     /// Both reinterpretations start at offset zero.
     /// </summary>
-    internal static unsafe void SwapA(std.BlockContainer* c) => Module1.ReleaseBlocks((std.BlockStorage*) c, (std.BlockAllocator*) c);
+    internal static unsafe void ReleaseBlockContainer(std.BlockContainer* c) => Module1.ReleaseBlocks((std.BlockStorage*) c, (std.BlockAllocator*) c);
 
     /// <summary>
     /// Marker assignment copies nothing and never reads other. It returns c so the operator form
     /// can chain. Every Assign method taking a Marker type below does the same.
     /// </summary>
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.FirstDoubleMarkerHelpers.FirstDoubleMarkerArgs.FirstDoubleMarker* AssignAqn(WelveTra.NativeHelpers.FirstDoubleMarkerHelpers.FirstDoubleMarkerArgs.FirstDoubleMarker* c, WelveTra.NativeHelpers.FirstDoubleMarkerHelpers.FirstDoubleMarkerArgs.FirstDoubleMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.FirstDoubleMarkerHelpers.FirstDoubleMarkerArgs.FirstDoubleMarker* AssignFirstDoubleMarker(WelveTra.NativeHelpers.FirstDoubleMarkerHelpers.FirstDoubleMarkerArgs.FirstDoubleMarker* c, WelveTra.NativeHelpers.FirstDoubleMarkerHelpers.FirstDoubleMarkerArgs.FirstDoubleMarker* other) => c;
 
     /// <summary>
     /// Copies the eight bytes of one double from other into c, then returns c for chaining. For
     /// example, if other holds 2.5, c holds 2.5 afterwards and other is left as it was. Every
-    /// AssignDouble method below works this way on its own value type.
+    /// Assign method below that copies a double works this way on its own value type.
     /// </summary>
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* AssignDoubleBo(WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* other)
+    internal static unsafe WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* AssignFirstDoubleValue(WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* c, WelveTra.NativeHelpers.FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.SecondDoubleMarkerHelpers.SecondDoubleMarkerArgs.SecondDoubleMarker* AssignAqp(WelveTra.NativeHelpers.SecondDoubleMarkerHelpers.SecondDoubleMarkerArgs.SecondDoubleMarker* c, WelveTra.NativeHelpers.SecondDoubleMarkerHelpers.SecondDoubleMarkerArgs.SecondDoubleMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.SecondDoubleMarkerHelpers.SecondDoubleMarkerArgs.SecondDoubleMarker* AssignSecondDoubleMarker(WelveTra.NativeHelpers.SecondDoubleMarkerHelpers.SecondDoubleMarkerArgs.SecondDoubleMarker* c, WelveTra.NativeHelpers.SecondDoubleMarkerHelpers.SecondDoubleMarkerArgs.SecondDoubleMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* AssignDoubleBp(WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* other)
+    internal static unsafe WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* AssignSecondDoubleValue(WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* c, WelveTra.NativeHelpers.SecondDoubleHelpers.SecondDoubleArgs.SecondDoubleValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThirdDoubleMarkerHelpers.ThirdDoubleMarkerArgs.ThirdDoubleMarker* AssignAqr(WelveTra.NativeHelpers.ThirdDoubleMarkerHelpers.ThirdDoubleMarkerArgs.ThirdDoubleMarker* c, WelveTra.NativeHelpers.ThirdDoubleMarkerHelpers.ThirdDoubleMarkerArgs.ThirdDoubleMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.ThirdDoubleMarkerHelpers.ThirdDoubleMarkerArgs.ThirdDoubleMarker* AssignThirdDoubleMarker(WelveTra.NativeHelpers.ThirdDoubleMarkerHelpers.ThirdDoubleMarkerArgs.ThirdDoubleMarker* c, WelveTra.NativeHelpers.ThirdDoubleMarkerHelpers.ThirdDoubleMarkerArgs.ThirdDoubleMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* AssignDoubleBr(WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* other)
+    internal static unsafe WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* AssignThirdDoubleValue(WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* c, WelveTra.NativeHelpers.ThirdDoubleHelpers.ThirdDoubleArgs.ThirdDoubleValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.FourthDoubleMarkerHelpers.FourthDoubleMarkerArgs.FourthDoubleMarker* AssignAqt(WelveTra.NativeHelpers.FourthDoubleMarkerHelpers.FourthDoubleMarkerArgs.FourthDoubleMarker* c, WelveTra.NativeHelpers.FourthDoubleMarkerHelpers.FourthDoubleMarkerArgs.FourthDoubleMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.FourthDoubleMarkerHelpers.FourthDoubleMarkerArgs.FourthDoubleMarker* AssignFourthDoubleMarker(WelveTra.NativeHelpers.FourthDoubleMarkerHelpers.FourthDoubleMarkerArgs.FourthDoubleMarker* c, WelveTra.NativeHelpers.FourthDoubleMarkerHelpers.FourthDoubleMarkerArgs.FourthDoubleMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* AssignDoubleBq(WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* other)
+    internal static unsafe WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* AssignFourthDoubleValue(WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* c, WelveTra.NativeHelpers.FourthDoubleHelpers.FourthDoubleArgs.FourthDoubleValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.FifthDoubleMarkerHelpers.FifthDoubleMarkerArgs.FifthDoubleMarker* AssignAqv(WelveTra.NativeHelpers.FifthDoubleMarkerHelpers.FifthDoubleMarkerArgs.FifthDoubleMarker* c, WelveTra.NativeHelpers.FifthDoubleMarkerHelpers.FifthDoubleMarkerArgs.FifthDoubleMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.FifthDoubleMarkerHelpers.FifthDoubleMarkerArgs.FifthDoubleMarker* AssignFifthDoubleMarker(WelveTra.NativeHelpers.FifthDoubleMarkerHelpers.FifthDoubleMarkerArgs.FifthDoubleMarker* c, WelveTra.NativeHelpers.FifthDoubleMarkerHelpers.FifthDoubleMarkerArgs.FifthDoubleMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* AssignDoubleCh(WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* other)
+    internal static unsafe WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* AssignFifthDoubleValue(WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* c, WelveTra.NativeHelpers.FifthDoubleHelpers.FifthDoubleArgs.FifthDoubleValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.CutDepthMarkerHelpers.CutDepthMarkerArgs.CutDepthMarker* AssignAqx(WelveTra.NativeHelpers.CutDepthMarkerHelpers.CutDepthMarkerArgs.CutDepthMarker* c, WelveTra.NativeHelpers.CutDepthMarkerHelpers.CutDepthMarkerArgs.CutDepthMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.CutDepthMarkerHelpers.CutDepthMarkerArgs.CutDepthMarker* AssignCutDepthMarker(WelveTra.NativeHelpers.CutDepthMarkerHelpers.CutDepthMarkerArgs.CutDepthMarker* c, WelveTra.NativeHelpers.CutDepthMarkerHelpers.CutDepthMarkerArgs.CutDepthMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.CutDepthHelpers.CutDepthArgs.CutDepthValue* AssignDoubleBh(WelveTra.NativeHelpers.CutDepthHelpers.CutDepthArgs.CutDepthValue* c, WelveTra.NativeHelpers.CutDepthHelpers.CutDepthArgs.CutDepthValue* other)
+    internal static unsafe WelveTra.NativeHelpers.CutDepthHelpers.CutDepthArgs.CutDepthValue* AssignCutDepthValue(WelveTra.NativeHelpers.CutDepthHelpers.CutDepthArgs.CutDepthValue* c, WelveTra.NativeHelpers.CutDepthHelpers.CutDepthArgs.CutDepthValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertFeedMarkerHelpers.InsertFeedMarkerArgs.InsertFeedMarker* AssignAqz(WelveTra.NativeHelpers.InsertFeedMarkerHelpers.InsertFeedMarkerArgs.InsertFeedMarker* c, WelveTra.NativeHelpers.InsertFeedMarkerHelpers.InsertFeedMarkerArgs.InsertFeedMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertFeedMarkerHelpers.InsertFeedMarkerArgs.InsertFeedMarker* AssignInsertFeedMarker(WelveTra.NativeHelpers.InsertFeedMarkerHelpers.InsertFeedMarkerArgs.InsertFeedMarker* c, WelveTra.NativeHelpers.InsertFeedMarkerHelpers.InsertFeedMarkerArgs.InsertFeedMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertFeedHelpers.InsertFeedArgs.InsertFeedValue* AssignDoubleBg(WelveTra.NativeHelpers.InsertFeedHelpers.InsertFeedArgs.InsertFeedValue* c, WelveTra.NativeHelpers.InsertFeedHelpers.InsertFeedArgs.InsertFeedValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertFeedHelpers.InsertFeedArgs.InsertFeedValue* AssignInsertFeedValue(WelveTra.NativeHelpers.InsertFeedHelpers.InsertFeedArgs.InsertFeedValue* c, WelveTra.NativeHelpers.InsertFeedHelpers.InsertFeedArgs.InsertFeedValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertReliefMarkerHelpers.InsertReliefMarkerArgs.InsertReliefMarker* AssignArb(WelveTra.NativeHelpers.InsertReliefMarkerHelpers.InsertReliefMarkerArgs.InsertReliefMarker* c, WelveTra.NativeHelpers.InsertReliefMarkerHelpers.InsertReliefMarkerArgs.InsertReliefMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertReliefMarkerHelpers.InsertReliefMarkerArgs.InsertReliefMarker* AssignInsertReliefMarker(WelveTra.NativeHelpers.InsertReliefMarkerHelpers.InsertReliefMarkerArgs.InsertReliefMarker* c, WelveTra.NativeHelpers.InsertReliefMarkerHelpers.InsertReliefMarkerArgs.InsertReliefMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertReliefHelpers.InsertReliefArgs.InsertReliefValue* AssignDoubleBn(WelveTra.NativeHelpers.InsertReliefHelpers.InsertReliefArgs.InsertReliefValue* c, WelveTra.NativeHelpers.InsertReliefHelpers.InsertReliefArgs.InsertReliefValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertReliefHelpers.InsertReliefArgs.InsertReliefValue* AssignInsertReliefValue(WelveTra.NativeHelpers.InsertReliefHelpers.InsertReliefArgs.InsertReliefValue* c, WelveTra.NativeHelpers.InsertReliefHelpers.InsertReliefArgs.InsertReliefValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertPitchMarkerHelpers.InsertPitchMarkerArgs.InsertPitchMarker* AssignArd(WelveTra.NativeHelpers.InsertPitchMarkerHelpers.InsertPitchMarkerArgs.InsertPitchMarker* c, WelveTra.NativeHelpers.InsertPitchMarkerHelpers.InsertPitchMarkerArgs.InsertPitchMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertPitchMarkerHelpers.InsertPitchMarkerArgs.InsertPitchMarker* AssignInsertPitchMarker(WelveTra.NativeHelpers.InsertPitchMarkerHelpers.InsertPitchMarkerArgs.InsertPitchMarker* c, WelveTra.NativeHelpers.InsertPitchMarkerHelpers.InsertPitchMarkerArgs.InsertPitchMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertPitchHelpers.InsertPitchArgs.InsertPitchValue* AssignDoubleBv(WelveTra.NativeHelpers.InsertPitchHelpers.InsertPitchArgs.InsertPitchValue* c, WelveTra.NativeHelpers.InsertPitchHelpers.InsertPitchArgs.InsertPitchValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertPitchHelpers.InsertPitchArgs.InsertPitchValue* AssignInsertPitchValue(WelveTra.NativeHelpers.InsertPitchHelpers.InsertPitchArgs.InsertPitchValue* c, WelveTra.NativeHelpers.InsertPitchHelpers.InsertPitchArgs.InsertPitchValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertTipMarkerHelpers.InsertTipMarkerArgs.InsertTipMarker* AssignArf(WelveTra.NativeHelpers.InsertTipMarkerHelpers.InsertTipMarkerArgs.InsertTipMarker* c, WelveTra.NativeHelpers.InsertTipMarkerHelpers.InsertTipMarkerArgs.InsertTipMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertTipMarkerHelpers.InsertTipMarkerArgs.InsertTipMarker* AssignInsertTipMarker(WelveTra.NativeHelpers.InsertTipMarkerHelpers.InsertTipMarkerArgs.InsertTipMarker* c, WelveTra.NativeHelpers.InsertTipMarkerHelpers.InsertTipMarkerArgs.InsertTipMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertTipHelpers.InsertTipArgs.InsertTipValue* AssignDoubleCf(WelveTra.NativeHelpers.InsertTipHelpers.InsertTipArgs.InsertTipValue* c, WelveTra.NativeHelpers.InsertTipHelpers.InsertTipArgs.InsertTipValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertTipHelpers.InsertTipArgs.InsertTipValue* AssignInsertTipValue(WelveTra.NativeHelpers.InsertTipHelpers.InsertTipArgs.InsertTipValue* c, WelveTra.NativeHelpers.InsertTipHelpers.InsertTipArgs.InsertTipValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertRakeMarkerHelpers.InsertRakeMarkerArgs.InsertRakeMarker* AssignArh(WelveTra.NativeHelpers.InsertRakeMarkerHelpers.InsertRakeMarkerArgs.InsertRakeMarker* c, WelveTra.NativeHelpers.InsertRakeMarkerHelpers.InsertRakeMarkerArgs.InsertRakeMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertRakeMarkerHelpers.InsertRakeMarkerArgs.InsertRakeMarker* AssignInsertRakeMarker(WelveTra.NativeHelpers.InsertRakeMarkerHelpers.InsertRakeMarkerArgs.InsertRakeMarker* c, WelveTra.NativeHelpers.InsertRakeMarkerHelpers.InsertRakeMarkerArgs.InsertRakeMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertRakeHelpers.InsertRakeArgs.InsertRakeValue* AssignDoubleBz(WelveTra.NativeHelpers.InsertRakeHelpers.InsertRakeArgs.InsertRakeValue* c, WelveTra.NativeHelpers.InsertRakeHelpers.InsertRakeArgs.InsertRakeValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertRakeHelpers.InsertRakeArgs.InsertRakeValue* AssignInsertRakeValue(WelveTra.NativeHelpers.InsertRakeHelpers.InsertRakeArgs.InsertRakeValue* c, WelveTra.NativeHelpers.InsertRakeHelpers.InsertRakeArgs.InsertRakeValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertShankMarkerHelpers.InsertShankMarkerArgs.InsertShankMarker* AssignArj(WelveTra.NativeHelpers.InsertShankMarkerHelpers.InsertShankMarkerArgs.InsertShankMarker* c, WelveTra.NativeHelpers.InsertShankMarkerHelpers.InsertShankMarkerArgs.InsertShankMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertShankMarkerHelpers.InsertShankMarkerArgs.InsertShankMarker* AssignInsertShankMarker(WelveTra.NativeHelpers.InsertShankMarkerHelpers.InsertShankMarkerArgs.InsertShankMarker* c, WelveTra.NativeHelpers.InsertShankMarkerHelpers.InsertShankMarkerArgs.InsertShankMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertShankHelpers.InsertShankArgs.InsertShankValue* AssignDoubleBi(WelveTra.NativeHelpers.InsertShankHelpers.InsertShankArgs.InsertShankValue* c, WelveTra.NativeHelpers.InsertShankHelpers.InsertShankArgs.InsertShankValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertShankHelpers.InsertShankArgs.InsertShankValue* AssignInsertShankValue(WelveTra.NativeHelpers.InsertShankHelpers.InsertShankArgs.InsertShankValue* c, WelveTra.NativeHelpers.InsertShankHelpers.InsertShankArgs.InsertShankValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertNoseMarkerHelpers.InsertNoseMarkerArgs.InsertNoseMarker* AssignArl(WelveTra.NativeHelpers.InsertNoseMarkerHelpers.InsertNoseMarkerArgs.InsertNoseMarker* c, WelveTra.NativeHelpers.InsertNoseMarkerHelpers.InsertNoseMarkerArgs.InsertNoseMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertNoseMarkerHelpers.InsertNoseMarkerArgs.InsertNoseMarker* AssignInsertNoseMarker(WelveTra.NativeHelpers.InsertNoseMarkerHelpers.InsertNoseMarkerArgs.InsertNoseMarker* c, WelveTra.NativeHelpers.InsertNoseMarkerHelpers.InsertNoseMarkerArgs.InsertNoseMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertNoseHelpers.InsertNoseArgs.InsertNoseValue* AssignDoubleBl(WelveTra.NativeHelpers.InsertNoseHelpers.InsertNoseArgs.InsertNoseValue* c, WelveTra.NativeHelpers.InsertNoseHelpers.InsertNoseArgs.InsertNoseValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertNoseHelpers.InsertNoseArgs.InsertNoseValue* AssignInsertNoseValue(WelveTra.NativeHelpers.InsertNoseHelpers.InsertNoseArgs.InsertNoseValue* c, WelveTra.NativeHelpers.InsertNoseHelpers.InsertNoseArgs.InsertNoseValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertCornerMarkerHelpers.InsertCornerMarkerArgs.InsertCornerMarker* AssignArn(WelveTra.NativeHelpers.InsertCornerMarkerHelpers.InsertCornerMarkerArgs.InsertCornerMarker* c, WelveTra.NativeHelpers.InsertCornerMarkerHelpers.InsertCornerMarkerArgs.InsertCornerMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertCornerMarkerHelpers.InsertCornerMarkerArgs.InsertCornerMarker* AssignInsertCornerMarker(WelveTra.NativeHelpers.InsertCornerMarkerHelpers.InsertCornerMarkerArgs.InsertCornerMarker* c, WelveTra.NativeHelpers.InsertCornerMarkerHelpers.InsertCornerMarkerArgs.InsertCornerMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertCornerHelpers.InsertCornerArgs.InsertCornerValue* AssignDoubleBw(WelveTra.NativeHelpers.InsertCornerHelpers.InsertCornerArgs.InsertCornerValue* c, WelveTra.NativeHelpers.InsertCornerHelpers.InsertCornerArgs.InsertCornerValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertCornerHelpers.InsertCornerArgs.InsertCornerValue* AssignInsertCornerValue(WelveTra.NativeHelpers.InsertCornerHelpers.InsertCornerArgs.InsertCornerValue* c, WelveTra.NativeHelpers.InsertCornerHelpers.InsertCornerArgs.InsertCornerValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertChamferMarkerHelpers.InsertChamferMarkerArgs.InsertChamferMarker* AssignArp(WelveTra.NativeHelpers.InsertChamferMarkerHelpers.InsertChamferMarkerArgs.InsertChamferMarker* c, WelveTra.NativeHelpers.InsertChamferMarkerHelpers.InsertChamferMarkerArgs.InsertChamferMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertChamferMarkerHelpers.InsertChamferMarkerArgs.InsertChamferMarker* AssignInsertChamferMarker(WelveTra.NativeHelpers.InsertChamferMarkerHelpers.InsertChamferMarkerArgs.InsertChamferMarker* c, WelveTra.NativeHelpers.InsertChamferMarkerHelpers.InsertChamferMarkerArgs.InsertChamferMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertChamferHelpers.InsertChamferArgs.InsertChamferValue* AssignDoubleBx(WelveTra.NativeHelpers.InsertChamferHelpers.InsertChamferArgs.InsertChamferValue* c, WelveTra.NativeHelpers.InsertChamferHelpers.InsertChamferArgs.InsertChamferValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertChamferHelpers.InsertChamferArgs.InsertChamferValue* AssignInsertChamferValue(WelveTra.NativeHelpers.InsertChamferHelpers.InsertChamferArgs.InsertChamferValue* c, WelveTra.NativeHelpers.InsertChamferHelpers.InsertChamferArgs.InsertChamferValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertBackMarkerHelpers.InsertBackMarkerArgs.InsertBackMarker* AssignArs(WelveTra.NativeHelpers.InsertBackMarkerHelpers.InsertBackMarkerArgs.InsertBackMarker* c, WelveTra.NativeHelpers.InsertBackMarkerHelpers.InsertBackMarkerArgs.InsertBackMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.InsertBackMarkerHelpers.InsertBackMarkerArgs.InsertBackMarker* AssignInsertBackMarker(WelveTra.NativeHelpers.InsertBackMarkerHelpers.InsertBackMarkerArgs.InsertBackMarker* c, WelveTra.NativeHelpers.InsertBackMarkerHelpers.InsertBackMarkerArgs.InsertBackMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.InsertBackHelpers.InsertBackArgs.InsertBackValue* AssignDoubleBk(WelveTra.NativeHelpers.InsertBackHelpers.InsertBackArgs.InsertBackValue* c, WelveTra.NativeHelpers.InsertBackHelpers.InsertBackArgs.InsertBackValue* other)
+    internal static unsafe WelveTra.NativeHelpers.InsertBackHelpers.InsertBackArgs.InsertBackValue* AssignInsertBackValue(WelveTra.NativeHelpers.InsertBackHelpers.InsertBackArgs.InsertBackValue* c, WelveTra.NativeHelpers.InsertBackHelpers.InsertBackArgs.InsertBackValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker* AssignAru(WelveTra.NativeHelpers.ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker* c, WelveTra.NativeHelpers.ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker* AssignThreadPitchMarker(WelveTra.NativeHelpers.ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker* c, WelveTra.NativeHelpers.ThreadPitchMarkerHelpers.ThreadPitchMarkerArgs.ThreadPitchMarker* other) => c;
 
     /// <summary>
     /// Unlike its neighbours, this copies a four-byte int, not a double. For example, if other
     /// holds 14, c holds 14 afterwards. Only the first four bytes of c are written.
     /// </summary>
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue* AssignIntCa(WelveTra.NativeHelpers.ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue* c, WelveTra.NativeHelpers.ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue* other)
+    internal static unsafe WelveTra.NativeHelpers.ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue* AssignThreadPitchValue(WelveTra.NativeHelpers.ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue* c, WelveTra.NativeHelpers.ThreadPitchHelpers.ThreadPitchArgs.ThreadPitchValue* other)
     {
       *(int*) c = *(int*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadDepthMarkerHelpers.ThreadDepthMarkerArgs.ThreadDepthMarker* AssignBa(WelveTra.NativeHelpers.ThreadDepthMarkerHelpers.ThreadDepthMarkerArgs.ThreadDepthMarker* c, WelveTra.NativeHelpers.ThreadDepthMarkerHelpers.ThreadDepthMarkerArgs.ThreadDepthMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.ThreadDepthMarkerHelpers.ThreadDepthMarkerArgs.ThreadDepthMarker* AssignThreadDepthMarker(WelveTra.NativeHelpers.ThreadDepthMarkerHelpers.ThreadDepthMarkerArgs.ThreadDepthMarker* c, WelveTra.NativeHelpers.ThreadDepthMarkerHelpers.ThreadDepthMarkerArgs.ThreadDepthMarker* other) => c;
 
     /// <summary>
     /// Thread depth goes back to an eight-byte double copy, even though the pitch just above is
     /// copied as an int.
     /// </summary>
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadDepthHelpers.ThreadDepthArgs.ThreadDepthValue* AssignDoubleCd(WelveTra.NativeHelpers.ThreadDepthHelpers.ThreadDepthArgs.ThreadDepthValue* c, WelveTra.NativeHelpers.ThreadDepthHelpers.ThreadDepthArgs.ThreadDepthValue* other)
+    internal static unsafe WelveTra.NativeHelpers.ThreadDepthHelpers.ThreadDepthArgs.ThreadDepthValue* AssignThreadDepthValue(WelveTra.NativeHelpers.ThreadDepthHelpers.ThreadDepthArgs.ThreadDepthValue* c, WelveTra.NativeHelpers.ThreadDepthHelpers.ThreadDepthArgs.ThreadDepthValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadLeadMarkerHelpers.ThreadLeadMarkerArgs.ThreadLeadMarker* AssignBb(WelveTra.NativeHelpers.ThreadLeadMarkerHelpers.ThreadLeadMarkerArgs.ThreadLeadMarker* c, WelveTra.NativeHelpers.ThreadLeadMarkerHelpers.ThreadLeadMarkerArgs.ThreadLeadMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.ThreadLeadMarkerHelpers.ThreadLeadMarkerArgs.ThreadLeadMarker* AssignThreadLeadMarker(WelveTra.NativeHelpers.ThreadLeadMarkerHelpers.ThreadLeadMarkerArgs.ThreadLeadMarker* c, WelveTra.NativeHelpers.ThreadLeadMarkerHelpers.ThreadLeadMarkerArgs.ThreadLeadMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadLeadHelpers.ThreadLeadArgs.ThreadLeadValue* AssignDoubleCe(WelveTra.NativeHelpers.ThreadLeadHelpers.ThreadLeadArgs.ThreadLeadValue* c, WelveTra.NativeHelpers.ThreadLeadHelpers.ThreadLeadArgs.ThreadLeadValue* other)
+    internal static unsafe WelveTra.NativeHelpers.ThreadLeadHelpers.ThreadLeadArgs.ThreadLeadValue* AssignThreadLeadValue(WelveTra.NativeHelpers.ThreadLeadHelpers.ThreadLeadArgs.ThreadLeadValue* c, WelveTra.NativeHelpers.ThreadLeadHelpers.ThreadLeadArgs.ThreadLeadValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadTaperMarkerHelpers.ThreadTaperMarkerArgs.ThreadTaperMarker* AssignBd(WelveTra.NativeHelpers.ThreadTaperMarkerHelpers.ThreadTaperMarkerArgs.ThreadTaperMarker* c, WelveTra.NativeHelpers.ThreadTaperMarkerHelpers.ThreadTaperMarkerArgs.ThreadTaperMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.ThreadTaperMarkerHelpers.ThreadTaperMarkerArgs.ThreadTaperMarker* AssignThreadTaperMarker(WelveTra.NativeHelpers.ThreadTaperMarkerHelpers.ThreadTaperMarkerArgs.ThreadTaperMarker* c, WelveTra.NativeHelpers.ThreadTaperMarkerHelpers.ThreadTaperMarkerArgs.ThreadTaperMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ThreadTaperHelpers.ThreadTaperArgs.ThreadTaperValue* AssignDoubleCg(WelveTra.NativeHelpers.ThreadTaperHelpers.ThreadTaperArgs.ThreadTaperValue* c, WelveTra.NativeHelpers.ThreadTaperHelpers.ThreadTaperArgs.ThreadTaperValue* other)
+    internal static unsafe WelveTra.NativeHelpers.ThreadTaperHelpers.ThreadTaperArgs.ThreadTaperValue* AssignThreadTaperValue(WelveTra.NativeHelpers.ThreadTaperHelpers.ThreadTaperArgs.ThreadTaperValue* c, WelveTra.NativeHelpers.ThreadTaperHelpers.ThreadTaperArgs.ThreadTaperValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.HolderOffsetMarkerHelpers.HolderOffsetMarkerArgs.HolderOffsetMarker* AssignAj(WelveTra.NativeHelpers.HolderOffsetMarkerHelpers.HolderOffsetMarkerArgs.HolderOffsetMarker* c, WelveTra.NativeHelpers.HolderOffsetMarkerHelpers.HolderOffsetMarkerArgs.HolderOffsetMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.HolderOffsetMarkerHelpers.HolderOffsetMarkerArgs.HolderOffsetMarker* AssignHolderOffsetMarker(WelveTra.NativeHelpers.HolderOffsetMarkerHelpers.HolderOffsetMarkerArgs.HolderOffsetMarker* c, WelveTra.NativeHelpers.HolderOffsetMarkerHelpers.HolderOffsetMarkerArgs.HolderOffsetMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.HolderOffsetHelpers.HolderOffsetArgs.HolderOffsetValue* AssignDoubleBm(WelveTra.NativeHelpers.HolderOffsetHelpers.HolderOffsetArgs.HolderOffsetValue* c, WelveTra.NativeHelpers.HolderOffsetHelpers.HolderOffsetArgs.HolderOffsetValue* other)
+    internal static unsafe WelveTra.NativeHelpers.HolderOffsetHelpers.HolderOffsetArgs.HolderOffsetValue* AssignHolderOffsetValue(WelveTra.NativeHelpers.HolderOffsetHelpers.HolderOffsetArgs.HolderOffsetValue* c, WelveTra.NativeHelpers.HolderOffsetHelpers.HolderOffsetArgs.HolderOffsetValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.BoringBarOffsetMarkerHelpers.BoringBarOffsetMarkerArgs.BoringBarOffsetMarker* AssignAg(WelveTra.NativeHelpers.BoringBarOffsetMarkerHelpers.BoringBarOffsetMarkerArgs.BoringBarOffsetMarker* c, WelveTra.NativeHelpers.BoringBarOffsetMarkerHelpers.BoringBarOffsetMarkerArgs.BoringBarOffsetMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.BoringBarOffsetMarkerHelpers.BoringBarOffsetMarkerArgs.BoringBarOffsetMarker* AssignBoringBarOffsetMarker(WelveTra.NativeHelpers.BoringBarOffsetMarkerHelpers.BoringBarOffsetMarkerArgs.BoringBarOffsetMarker* c, WelveTra.NativeHelpers.BoringBarOffsetMarkerHelpers.BoringBarOffsetMarkerArgs.BoringBarOffsetMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.BoringBarOffsetHelpers.BoringBarOffsetArgs.BoringBarOffsetValue* AssignDoubleBj(WelveTra.NativeHelpers.BoringBarOffsetHelpers.BoringBarOffsetArgs.BoringBarOffsetValue* c, WelveTra.NativeHelpers.BoringBarOffsetHelpers.BoringBarOffsetArgs.BoringBarOffsetValue* other)
+    internal static unsafe WelveTra.NativeHelpers.BoringBarOffsetHelpers.BoringBarOffsetArgs.BoringBarOffsetValue* AssignBoringBarOffsetValue(WelveTra.NativeHelpers.BoringBarOffsetHelpers.BoringBarOffsetArgs.BoringBarOffsetValue* c, WelveTra.NativeHelpers.BoringBarOffsetHelpers.BoringBarOffsetArgs.BoringBarOffsetValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.BoringBarDepthMarkerHelpers.BoringBarDepthMarkerArgs.BoringBarDepthMarker* AssignAy(WelveTra.NativeHelpers.BoringBarDepthMarkerHelpers.BoringBarDepthMarkerArgs.BoringBarDepthMarker* c, WelveTra.NativeHelpers.BoringBarDepthMarkerHelpers.BoringBarDepthMarkerArgs.BoringBarDepthMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.BoringBarDepthMarkerHelpers.BoringBarDepthMarkerArgs.BoringBarDepthMarker* AssignBoringBarDepthMarker(WelveTra.NativeHelpers.BoringBarDepthMarkerHelpers.BoringBarDepthMarkerArgs.BoringBarDepthMarker* c, WelveTra.NativeHelpers.BoringBarDepthMarkerHelpers.BoringBarDepthMarkerArgs.BoringBarDepthMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.BoringBarDepthHelpers.BoringBarDepthArgs.BoringBarDepthValue* AssignDoubleCb(WelveTra.NativeHelpers.BoringBarDepthHelpers.BoringBarDepthArgs.BoringBarDepthValue* c, WelveTra.NativeHelpers.BoringBarDepthHelpers.BoringBarDepthArgs.BoringBarDepthValue* other)
+    internal static unsafe WelveTra.NativeHelpers.BoringBarDepthHelpers.BoringBarDepthArgs.BoringBarDepthValue* AssignBoringBarDepthValue(WelveTra.NativeHelpers.BoringBarDepthHelpers.BoringBarDepthArgs.BoringBarDepthValue* c, WelveTra.NativeHelpers.BoringBarDepthHelpers.BoringBarDepthArgs.BoringBarDepthValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.PartingDeepMarkerHelpers.PartingDeepMarkerArgs.PartingDeepMarker* AssignAz(WelveTra.NativeHelpers.PartingDeepMarkerHelpers.PartingDeepMarkerArgs.PartingDeepMarker* c, WelveTra.NativeHelpers.PartingDeepMarkerHelpers.PartingDeepMarkerArgs.PartingDeepMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.PartingDeepMarkerHelpers.PartingDeepMarkerArgs.PartingDeepMarker* AssignPartingDeepMarker(WelveTra.NativeHelpers.PartingDeepMarkerHelpers.PartingDeepMarkerArgs.PartingDeepMarker* c, WelveTra.NativeHelpers.PartingDeepMarkerHelpers.PartingDeepMarkerArgs.PartingDeepMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.PartingDeepHelpers.PartingDeepArgs.PartingDeepValue* AssignDoubleCc(WelveTra.NativeHelpers.PartingDeepHelpers.PartingDeepArgs.PartingDeepValue* c, WelveTra.NativeHelpers.PartingDeepHelpers.PartingDeepArgs.PartingDeepValue* other)
+    internal static unsafe WelveTra.NativeHelpers.PartingDeepHelpers.PartingDeepArgs.PartingDeepValue* AssignPartingDeepValue(WelveTra.NativeHelpers.PartingDeepHelpers.PartingDeepArgs.PartingDeepValue* c, WelveTra.NativeHelpers.PartingDeepHelpers.PartingDeepArgs.PartingDeepValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.GroovingCylMarkerHelpers.GroovingCylMarkerArgs.GroovingCylMarker* AssignBf(WelveTra.NativeHelpers.GroovingCylMarkerHelpers.GroovingCylMarkerArgs.GroovingCylMarker* c, WelveTra.NativeHelpers.GroovingCylMarkerHelpers.GroovingCylMarkerArgs.GroovingCylMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.GroovingCylMarkerHelpers.GroovingCylMarkerArgs.GroovingCylMarker* AssignGroovingCylMarker(WelveTra.NativeHelpers.GroovingCylMarkerHelpers.GroovingCylMarkerArgs.GroovingCylMarker* c, WelveTra.NativeHelpers.GroovingCylMarkerHelpers.GroovingCylMarkerArgs.GroovingCylMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.GroovingCylHelpers.GroovingCylArgs.GroovingCylValue* AssignDoubleCi(WelveTra.NativeHelpers.GroovingCylHelpers.GroovingCylArgs.GroovingCylValue* c, WelveTra.NativeHelpers.GroovingCylHelpers.GroovingCylArgs.GroovingCylValue* other)
+    internal static unsafe WelveTra.NativeHelpers.GroovingCylHelpers.GroovingCylArgs.GroovingCylValue* AssignGroovingCylValue(WelveTra.NativeHelpers.GroovingCylHelpers.GroovingCylArgs.GroovingCylValue* c, WelveTra.NativeHelpers.GroovingCylHelpers.GroovingCylArgs.GroovingCylValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.PartingOffsetMarkerHelpers.PartingOffsetMarkerArgs.PartingOffsetMarker* AssignAp(WelveTra.NativeHelpers.PartingOffsetMarkerHelpers.PartingOffsetMarkerArgs.PartingOffsetMarker* c, WelveTra.NativeHelpers.PartingOffsetMarkerHelpers.PartingOffsetMarkerArgs.PartingOffsetMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.PartingOffsetMarkerHelpers.PartingOffsetMarkerArgs.PartingOffsetMarker* AssignPartingOffsetMarker(WelveTra.NativeHelpers.PartingOffsetMarkerHelpers.PartingOffsetMarkerArgs.PartingOffsetMarker* c, WelveTra.NativeHelpers.PartingOffsetMarkerHelpers.PartingOffsetMarkerArgs.PartingOffsetMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.PartingOffsetHelpers.PartingOffsetArgs.PartingOffsetValue* AssignDoubleBs(WelveTra.NativeHelpers.PartingOffsetHelpers.PartingOffsetArgs.PartingOffsetValue* c, WelveTra.NativeHelpers.PartingOffsetHelpers.PartingOffsetArgs.PartingOffsetValue* other)
+    internal static unsafe WelveTra.NativeHelpers.PartingOffsetHelpers.PartingOffsetArgs.PartingOffsetValue* AssignPartingOffsetValue(WelveTra.NativeHelpers.PartingOffsetHelpers.PartingOffsetArgs.PartingOffsetValue* c, WelveTra.NativeHelpers.PartingOffsetHelpers.PartingOffsetArgs.PartingOffsetValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ExternalHolderMarkerHelpers.ExternalHolderMarkerArgs.ExternalHolderMarker* AssignAr(WelveTra.NativeHelpers.ExternalHolderMarkerHelpers.ExternalHolderMarkerArgs.ExternalHolderMarker* c, WelveTra.NativeHelpers.ExternalHolderMarkerHelpers.ExternalHolderMarkerArgs.ExternalHolderMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.ExternalHolderMarkerHelpers.ExternalHolderMarkerArgs.ExternalHolderMarker* AssignExternalHolderMarker(WelveTra.NativeHelpers.ExternalHolderMarkerHelpers.ExternalHolderMarkerArgs.ExternalHolderMarker* c, WelveTra.NativeHelpers.ExternalHolderMarkerHelpers.ExternalHolderMarkerArgs.ExternalHolderMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ExternalHolderHelpers.ExternalHolderArgs.ExternalHolderValue* AssignDoubleBu(WelveTra.NativeHelpers.ExternalHolderHelpers.ExternalHolderArgs.ExternalHolderValue* c, WelveTra.NativeHelpers.ExternalHolderHelpers.ExternalHolderArgs.ExternalHolderValue* other)
+    internal static unsafe WelveTra.NativeHelpers.ExternalHolderHelpers.ExternalHolderArgs.ExternalHolderValue* AssignExternalHolderValue(WelveTra.NativeHelpers.ExternalHolderHelpers.ExternalHolderArgs.ExternalHolderValue* c, WelveTra.NativeHelpers.ExternalHolderHelpers.ExternalHolderArgs.ExternalHolderValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
     }
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ExternalRMarkerHelpers.ExternalRMarkerArgs.ExternalRMarker* AssignAq(WelveTra.NativeHelpers.ExternalRMarkerHelpers.ExternalRMarkerArgs.ExternalRMarker* c, WelveTra.NativeHelpers.ExternalRMarkerHelpers.ExternalRMarkerArgs.ExternalRMarker* other) => c;
+    internal static unsafe WelveTra.NativeHelpers.ExternalRMarkerHelpers.ExternalRMarkerArgs.ExternalRMarker* AssignExternalRMarker(WelveTra.NativeHelpers.ExternalRMarkerHelpers.ExternalRMarkerArgs.ExternalRMarker* c, WelveTra.NativeHelpers.ExternalRMarkerHelpers.ExternalRMarkerArgs.ExternalRMarker* other) => c;
 
     [SpecialName]
-    internal static unsafe WelveTra.NativeHelpers.ExternalRHelpers.ExternalRArgs.ExternalRValue* AssignDoubleBt(WelveTra.NativeHelpers.ExternalRHelpers.ExternalRArgs.ExternalRValue* c, WelveTra.NativeHelpers.ExternalRHelpers.ExternalRArgs.ExternalRValue* other)
+    internal static unsafe WelveTra.NativeHelpers.ExternalRHelpers.ExternalRArgs.ExternalRValue* AssignExternalRValue(WelveTra.NativeHelpers.ExternalRHelpers.ExternalRArgs.ExternalRValue* c, WelveTra.NativeHelpers.ExternalRHelpers.ExternalRArgs.ExternalRValue* other)
     {
       *(double*) c = *(double*) other;
       return c;
@@ -655,61 +655,61 @@ internal partial class Module1
     /// Returns c unchanged. Other is never read, so the base reference keeps whatever it held
     /// before the call. Every Bind method below behaves the same way for its own holder type.
     /// </summary>
-    internal static unsafe std.HolderRef* BindAze(std.HolderRef* c, std.ExternalTurningAHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningAHolderR(std.HolderRef* c, std.ExternalTurningAHolderRRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzf(std.HolderRef* c, std.ExternalTurningAHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningAHolderStandard(std.HolderRef* c, std.ExternalTurningAHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzg(std.HolderRef* c, std.ExternalTurningAHolderWRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningAHolderW(std.HolderRef* c, std.ExternalTurningAHolderWRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzh(std.HolderRef* c, std.ExternalTurningBHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningBHolder(std.HolderRef* c, std.ExternalTurningBHolderRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzi(std.HolderRef* c, std.ExternalTurningCHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningCHolderR(std.HolderRef* c, std.ExternalTurningCHolderRRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzj(std.HolderRef* c, std.ExternalTurningCHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningCHolderStandard(std.HolderRef* c, std.ExternalTurningCHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzk(std.HolderRef* c, std.ExternalTurningDHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningDHolderR(std.HolderRef* c, std.ExternalTurningDHolderRRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzl(std.HolderRef* c, std.ExternalTurningDHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningDHolderStandard(std.HolderRef* c, std.ExternalTurningDHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzm(std.HolderRef* c, std.ExternalTurningDHolderWRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningDHolderW(std.HolderRef* c, std.ExternalTurningDHolderWRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzn(std.HolderRef* c, std.ExternalTurningEHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningEHolderStandard(std.HolderRef* c, std.ExternalTurningEHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzo(std.HolderRef* c, std.ExternalTurningEHolderWRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningEHolderW(std.HolderRef* c, std.ExternalTurningEHolderWRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzp(std.HolderRef* c, std.ExternalTurningFHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningFHolder(std.HolderRef* c, std.ExternalTurningFHolderRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzq(std.HolderRef* c, std.ExternalTurningGHolderRRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningGHolderR(std.HolderRef* c, std.ExternalTurningGHolderRRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzr(std.HolderRef* c, std.ExternalTurningGHolderRNeckRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningGHolderRNeck(std.HolderRef* c, std.ExternalTurningGHolderRNeckRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzs(std.HolderRef* c, std.ExternalTurningGHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningGHolderStandard(std.HolderRef* c, std.ExternalTurningGHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzt(std.HolderRef* c, std.ExternalTurningHHolderSlantedRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningHHolderSlanted(std.HolderRef* c, std.ExternalTurningHHolderSlantedRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzu(std.HolderRef* c, std.ExternalTurningHHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningHHolderStandard(std.HolderRef* c, std.ExternalTurningHHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzv(std.HolderRef* c, std.ExternalTurningJHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningJHolder(std.HolderRef* c, std.ExternalTurningJHolderRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzw(std.HolderRef* c, std.ExternalTurningKHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningKHolder(std.HolderRef* c, std.ExternalTurningKHolderRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzx(std.HolderRef* c, std.ExternalTurningLHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningLHolder(std.HolderRef* c, std.ExternalTurningLHolderRef* other) => c;
 
     /// <summary>
     /// The M, N, O and P holder kinds can be bound here, although this file has no release method
     /// for them.
     /// </summary>
-    internal static unsafe std.HolderRef* BindAzy(std.HolderRef* c, std.ExternalTurningMHolderRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningMHolder(std.HolderRef* c, std.ExternalTurningMHolderRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindAzz(std.HolderRef* c, std.ExternalTurningNHolderSRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningNHolderS(std.HolderRef* c, std.ExternalTurningNHolderSRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindBaa(std.HolderRef* c, std.ExternalTurningNHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningNHolderStandard(std.HolderRef* c, std.ExternalTurningNHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindBab(std.HolderRef* c, std.ExternalTurningOHolderSlantedRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningOHolderSlanted(std.HolderRef* c, std.ExternalTurningOHolderSlantedRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindBac(std.HolderRef* c, std.ExternalTurningOHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningOHolderStandard(std.HolderRef* c, std.ExternalTurningOHolderStandardRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindBad(std.HolderRef* c, std.ExternalTurningPHolderSlantedRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningPHolderSlanted(std.HolderRef* c, std.ExternalTurningPHolderSlantedRef* other) => c;
 
-    internal static unsafe std.HolderRef* BindBae(std.HolderRef* c, std.ExternalTurningPHolderStandardRef* other) => c;
+    internal static unsafe std.HolderRef* BindExternalTurningPHolderStandard(std.HolderRef* c, std.ExternalTurningPHolderStandardRef* other) => c;
 }

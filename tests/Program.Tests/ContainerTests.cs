@@ -29,19 +29,19 @@ public unsafe class ContainerTests
     }
 
     [Fact]
-    public void SwapAReleasesALargeBufferAndLeavesTheContainerEmpty()
+    public void ReleaseBlockContainerFreesALargeBufferAndLeavesTheContainerEmpty()
     {
         std.BlockStorage blocks = default;
         blocks._Myfirst = (byte*)Module1.AllocateBytes(5000);
         blocks._Mylast = blocks._Myfirst + 100;
         blocks._Myend = blocks._Myfirst + 5000;
-        Module1.SwapA((std.BlockContainer*)&blocks);
+        Module1.ReleaseBlockContainer((std.BlockContainer*)&blocks);
         Assert.True(blocks._Myfirst == null && blocks._Mylast == null && blocks._Myend == null);
-        Module1.SwapA((std.BlockContainer*)&blocks);
+        Module1.ReleaseBlockContainer((std.BlockContainer*)&blocks);
     }
 
     [Fact]
-    public void ResetJEmptiesAListOfSeveralNodes()
+    public void ResetProfileListEmptiesAListOfSeveralNodes()
     {
         std.ProfileList list = default;
         for (int i = 0; i < 3; i++)
@@ -51,9 +51,9 @@ public unsafe class ContainerTests
             list._Myhead = node;
             list._Mysize++;
         }
-        Module1.ResetJ(&list);
+        Module1.ResetProfileList(&list);
         Assert.True(list._Myhead == null);
         Assert.Equal(0uL, list._Mysize);
-        Module1.ResetJ(&list);
+        Module1.ResetProfileList(&list);
     }
 }

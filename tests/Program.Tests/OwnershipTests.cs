@@ -71,18 +71,18 @@ public unsafe class OwnershipTests
         std.CutterPointer c;
         *(Cutter**)&c = cutter;
         Assert.True(Module1.DetachCutter(&c) == cutter);
-        Assert.False(Module1.HasValueU(&c));
+        Assert.False(Module1.HasCutter(&c));
         Assert.True((void*)Module1.CastToBlockBbiFromCutter(&c) == &c);
 
         std.HolderPointer h = default;
         Holder* first = New<Holder>();
         Holder* second = New<Holder>();
         Module1.ReplaceHolder(&h, first);
-        Assert.True(Module1.GetHolderT(&h) == first);
+        Assert.True(Module1.GetHolder(&h) == first);
         Module1.ReplaceHolder(&h, second);
-        Assert.True(Module1.GetHolderT(&h) == second);
+        Assert.True(Module1.GetHolder(&h) == second);
         Assert.True(Module1.DetachHolder(&h) == second);
-        Assert.False(Module1.HasValueT(&h));
+        Assert.False(Module1.HasHolder(&h));
         Module1.ReplaceHolder(&h, null);
         Module1.FreeHolder(Module1.CastToBlockAzdFromHolder(&h), second);
         Module1.delete(cutter, (ulong)sizeof(Cutter));
@@ -95,6 +95,6 @@ public unsafe class OwnershipTests
         Assert.True(Module1.DetachToolMilling(&tp) == tool);
         Assert.True(Module1.DetachToolBase(&bp) == (ToolBase*)tool);
         Assert.True(*(ToolMilling**)&tp == tool);
-        Module1.DisposeValueK((std.MillingToolPointer*)&tp);
+        Module1.DisposeMillingTool((std.MillingToolPointer*)&tp);
     }
 }

@@ -22,12 +22,12 @@ public unsafe class ToolParameterTests
         Fourth bq = default, bqFrom = new Fourth { Value = 4.5 };
         Fifth ch = default, chFrom = new Fifth { Value = 5.5 };
         CutDepth bh = default, bhFrom = new CutDepth { Value = 6.5 };
-        Module1.ApplyOffsetToExternalAHolderRBo(Module1.AssignDoubleBo(&bo, &boFrom), a);
-        Module1.ApplyOffsetToExternalAHolderRBp(Module1.AssignDoubleBp(&bp, &bpFrom), a);
-        Module1.ApplyOffsetToExternalAHolderRBr(Module1.AssignDoubleBr(&br, &brFrom), a);
-        Module1.ApplyOffsetToExternalAHolderRBh(Module1.AssignDoubleBh(&bh, &bhFrom), a);
-        Module1.ApplyOffsetToBoringBarFBq(Module1.AssignDoubleBq(&bq, &bqFrom), bar);
-        Module1.ApplyOffsetToBoringBarFCh(Module1.AssignDoubleCh(&ch, &chFrom), bar);
+        Module1.ApplyOffsetToExternalAHolderRBo(Module1.AssignFirstDoubleValue(&bo, &boFrom), a);
+        Module1.ApplyOffsetToExternalAHolderRBp(Module1.AssignSecondDoubleValue(&bp, &bpFrom), a);
+        Module1.ApplyOffsetToExternalAHolderRBr(Module1.AssignThirdDoubleValue(&br, &brFrom), a);
+        Module1.ApplyOffsetToExternalAHolderRBh(Module1.AssignCutDepthValue(&bh, &bhFrom), a);
+        Module1.ApplyOffsetToBoringBarFBq(Module1.AssignFourthDoubleValue(&bq, &bqFrom), bar);
+        Module1.ApplyOffsetToBoringBarFCh(Module1.AssignFifthDoubleValue(&ch, &chFrom), bar);
         Module1.ApplyOffsetToBoringBarFBr(&br, bar);
 
         Assert.Equal(new[] { 1.5, 2.5, 3.5, 6.5 }, new[] { a->FirstDouble, a->SecondDouble, a->ThirdDouble, a->CutDepth });
