@@ -31,7 +31,7 @@ unsafe
     var holder = (ExternalTurningAHolderR*)Module1.AllocateMemory((ulong)sizeof(ExternalTurningAHolderR));
     *holder = default;
     FirstDoubleHelpers.FirstDoubleArgs.FirstDoubleValue offset, given = new() { Value = 12.5 };
-    Module1.ApplyOffsetToExternalAHolderRBo(Module1.AssignFirstDoubleValue(&offset, &given), holder);
+    Module1.ApplyFirstDoubleToExternalTurningAHolderR(Module1.AssignFirstDoubleValue(&offset, &given), holder);
     Console.WriteLine($"holder offset: {holder->FirstDouble}");
     std.ExternalTurningAHolderRHandle handle;
     Module1.ReleaseHolderAR(Module1.StoreExternalTurningAHolderRPointer(&handle, holder));

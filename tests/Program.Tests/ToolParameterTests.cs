@@ -16,19 +16,19 @@ public unsafe class ToolParameterTests
     {
         ExternalTurningAHolderR* a = New<ExternalTurningAHolderR>();
         BoringBarF* bar = New<BoringBarF>();
-        First bo = default, boFrom = new First { Value = 1.5 };
-        Second bp = default, bpFrom = new Second { Value = 2.5 };
-        Third br = default, brFrom = new Third { Value = 3.5 };
-        Fourth bq = default, bqFrom = new Fourth { Value = 4.5 };
-        Fifth ch = default, chFrom = new Fifth { Value = 5.5 };
-        CutDepth bh = default, bhFrom = new CutDepth { Value = 6.5 };
-        Module1.ApplyOffsetToExternalAHolderRBo(Module1.AssignFirstDoubleValue(&bo, &boFrom), a);
-        Module1.ApplyOffsetToExternalAHolderRBp(Module1.AssignSecondDoubleValue(&bp, &bpFrom), a);
-        Module1.ApplyOffsetToExternalAHolderRBr(Module1.AssignThirdDoubleValue(&br, &brFrom), a);
-        Module1.ApplyOffsetToExternalAHolderRBh(Module1.AssignCutDepthValue(&bh, &bhFrom), a);
-        Module1.ApplyOffsetToBoringBarFBq(Module1.AssignFourthDoubleValue(&bq, &bqFrom), bar);
-        Module1.ApplyOffsetToBoringBarFCh(Module1.AssignFifthDoubleValue(&ch, &chFrom), bar);
-        Module1.ApplyOffsetToBoringBarFBr(&br, bar);
+        First first = default, firstFrom = new First { Value = 1.5 };
+        Second second = default, secondFrom = new Second { Value = 2.5 };
+        Third third = default, thirdFrom = new Third { Value = 3.5 };
+        Fourth fourth = default, fourthFrom = new Fourth { Value = 4.5 };
+        Fifth fifth = default, fifthFrom = new Fifth { Value = 5.5 };
+        CutDepth cutDepth = default, cutDepthFrom = new CutDepth { Value = 6.5 };
+        Module1.ApplyFirstDoubleToExternalTurningAHolderR(Module1.AssignFirstDoubleValue(&first, &firstFrom), a);
+        Module1.ApplySecondDoubleToExternalTurningAHolderR(Module1.AssignSecondDoubleValue(&second, &secondFrom), a);
+        Module1.ApplyThirdDoubleToExternalTurningAHolderR(Module1.AssignThirdDoubleValue(&third, &thirdFrom), a);
+        Module1.ApplyCutDepthToExternalTurningAHolderR(Module1.AssignCutDepthValue(&cutDepth, &cutDepthFrom), a);
+        Module1.ApplyFourthDoubleToBoringBarF(Module1.AssignFourthDoubleValue(&fourth, &fourthFrom), bar);
+        Module1.ApplyFifthDoubleToBoringBarF(Module1.AssignFifthDoubleValue(&fifth, &fifthFrom), bar);
+        Module1.ApplyThirdDoubleToBoringBarF(&third, bar);
 
         Assert.Equal(new[] { 1.5, 2.5, 3.5, 6.5 }, new[] { a->FirstDouble, a->SecondDouble, a->ThirdDouble, a->CutDepth });
         Assert.Equal(new[] { 3.5, 4.5, 5.5 }, new[] { bar->ThirdDouble, bar->FourthDouble, bar->FifthDouble });
@@ -168,21 +168,21 @@ public unsafe class ToolParameterTests
 
         std.HolderEntry entry;
         std.ClockTrace trace;
-        Assert.True(Module1.CopyHolderLongToBcl(&entry, default, null, &holder) == &entry);
-        Assert.True(Module1.CopyCutterLongToBcm(&trace, default, null, &cutter) == &trace);
+        Assert.True(Module1.CopyHolderToEntry(&entry, default, null, &holder) == &entry);
+        Assert.True(Module1.CopyCutterToClockTrace(&trace, default, null, &cutter) == &trace);
         Assert.True(*(Holder**)&entry == holder);
         Assert.True(*(Cutter**)&trace == cutter);
-        Module1.ZeroBclValue(&entry, default);
-        Module1.ZeroBcmValue(&trace, default);
+        Module1.ZeroHolderEntry(&entry, default);
+        Module1.ZeroClockTrace(&trace, default);
         Assert.Equal(0L, *(long*)&entry + *(long*)&trace);
 
         std.HolderRef* r = (std.HolderRef*)&entry;
         std.CutterBlock* b = (std.CutterBlock*)&trace;
-        Assert.True(Module1.ForwardPointerViaBaf(r, null) == r);
-        Assert.True(Module1.ForwardPointerViaBbh(r, null) == r);
-        Assert.True(Module1.ForwardBbiPointerViaBbj(b, null) == b);
-        Assert.True(Module1.ReturnAzdPointer(r) == r);
-        Assert.True(Module1.ReturnBbiPointer(b) == b);
+        Assert.True(Module1.ForwardPointerViaExternalTurningQHolderRef(r, null) == r);
+        Assert.True(Module1.ForwardPointerViaPartingHolderMediumPointerView(r, null) == r);
+        Assert.True(Module1.ForwardCutterBlockPointerViaStandardInsertCPointerView(b, null) == b);
+        Assert.True(Module1.ReturnHolderRefPointer(r) == r);
+        Assert.True(Module1.ReturnCutterBlockPointer(b) == b);
         Assert.True(Module1.ReturnStandardInsertKRef((std.StandardInsertKPointerView*)&handle) == &handle);
         Assert.True(Module1.ReturnBallMill((BallMill*)holder) == holder);
 
