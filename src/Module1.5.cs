@@ -22,7 +22,7 @@ internal partial class Module1
     /// Reinterprets the same address as the other reference type. Nothing is copied or checked, so
     /// both types must share the same layout at the start.
     /// </summary>
-    internal static unsafe ExternalTurningTHolderStandardRef* CastToBlockBak(ExternalTurningTHolderStandardRef2* c)
+    internal static unsafe ExternalTurningTHolderStandardRef* CastToExternalTurningTHolderStandardRef(ExternalTurningTHolderStandardRef2* c)
     {
         return (ExternalTurningTHolderStandardRef*)c;
     }
@@ -51,7 +51,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningTHolderSlantedRef* CastToBlockBaj(ExternalTurningTHolderSlantedRef2* c)
+    internal static unsafe ExternalTurningTHolderSlantedRef* CastToExternalTurningTHolderSlantedRef(ExternalTurningTHolderSlantedRef2* c)
     {
         return (ExternalTurningTHolderSlantedRef*)c;
     }
@@ -75,7 +75,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningSHolderStandardRef* CastToBlockBai(ExternalTurningSHolderStandardRef2* c)
+    internal static unsafe ExternalTurningSHolderStandardRef* CastToExternalTurningSHolderStandardRef(ExternalTurningSHolderStandardRef2* c)
     {
         return (ExternalTurningSHolderStandardRef*)c;
     }
@@ -99,7 +99,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningSHolderRRef* CastToBlockBah(ExternalTurningSHolderRRef2* c)
+    internal static unsafe ExternalTurningSHolderRRef* CastToExternalTurningSHolderRRef(ExternalTurningSHolderRRef2* c)
     {
         return (ExternalTurningSHolderRRef*)c;
     }
@@ -132,7 +132,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningRHolderRef* CastToBlockBag(ExternalTurningRHolderRef2* c)
+    internal static unsafe ExternalTurningRHolderRef* CastToExternalTurningRHolderRef(ExternalTurningRHolderRef2* c)
     {
         return (ExternalTurningRHolderRef*)c;
     }
@@ -158,7 +158,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningQHolderRef* CastToBlockBaf(ExternalTurningQHolderRef2* c)
+    internal static unsafe ExternalTurningQHolderRef* CastToExternalTurningQHolderRef(ExternalTurningQHolderRef2* c)
     {
         return (ExternalTurningQHolderRef*)c;
     }
@@ -182,7 +182,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningPHolderStandardRef* CastToBlockBae(ExternalTurningPHolderStandardRef2* c)
+    internal static unsafe ExternalTurningPHolderStandardRef* CastToExternalTurningPHolderStandardRef(ExternalTurningPHolderStandardRef2* c)
     {
         return (ExternalTurningPHolderStandardRef*)c;
     }
@@ -208,7 +208,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningPHolderSlantedRef* CastToBlockBad(ExternalTurningPHolderSlantedRef2* c)
+    internal static unsafe ExternalTurningPHolderSlantedRef* CastToExternalTurningPHolderSlantedRef(ExternalTurningPHolderSlantedRef2* c)
     {
         return (ExternalTurningPHolderSlantedRef*)c;
     }
@@ -232,7 +232,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningOHolderStandardRef* CastToBlockBac(ExternalTurningOHolderStandardRef2* c)
+    internal static unsafe ExternalTurningOHolderStandardRef* CastToExternalTurningOHolderStandardRef(ExternalTurningOHolderStandardRef2* c)
     {
         return (ExternalTurningOHolderStandardRef*)c;
     }
@@ -258,7 +258,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningOHolderSlantedRef* CastToBlockBab(ExternalTurningOHolderSlantedRef2* c)
+    internal static unsafe ExternalTurningOHolderSlantedRef* CastToExternalTurningOHolderSlantedRef(ExternalTurningOHolderSlantedRef2* c)
     {
         return (ExternalTurningOHolderSlantedRef*)c;
     }
@@ -282,7 +282,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningNHolderStandardRef* CastToBlockBaa(ExternalTurningNHolderStandardRef2* c)
+    internal static unsafe ExternalTurningNHolderStandardRef* CastToExternalTurningNHolderStandardRef(ExternalTurningNHolderStandardRef2* c)
     {
         return (ExternalTurningNHolderStandardRef*)c;
     }
@@ -307,7 +307,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningNHolderSRef* CastToBlockAzz(ExternalTurningNHolderSRef2* c)
+    internal static unsafe ExternalTurningNHolderSRef* CastToExternalTurningNHolderSRef(ExternalTurningNHolderSRef2* c)
     {
         return (ExternalTurningNHolderSRef*)c;
     }
@@ -331,7 +331,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningMHolderRef* CastToBlockAzy(ExternalTurningMHolderRef2* c)
+    internal static unsafe ExternalTurningMHolderRef* CastToExternalTurningMHolderRef(ExternalTurningMHolderRef2* c)
     {
         return (ExternalTurningMHolderRef*)c;
     }
@@ -356,7 +356,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningLHolderRef* CastToBlockAzx(ExternalTurningLHolderRef2* c)
+    internal static unsafe ExternalTurningLHolderRef* CastToExternalTurningLHolderRef(ExternalTurningLHolderRef2* c)
     {
         return (ExternalTurningLHolderRef*)c;
     }
@@ -381,7 +381,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningKHolderRef* CastToBlockAzw(ExternalTurningKHolderRef2* c)
+    internal static unsafe ExternalTurningKHolderRef* CastToExternalTurningKHolderRef(ExternalTurningKHolderRef2* c)
     {
         return (ExternalTurningKHolderRef*)c;
     }
@@ -407,7 +407,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningJHolderRef* CastToBlockAzv(ExternalTurningJHolderRef2* c)
+    internal static unsafe ExternalTurningJHolderRef* CastToExternalTurningJHolderRef(ExternalTurningJHolderRef2* c)
     {
         return (ExternalTurningJHolderRef*)c;
     }
@@ -432,7 +432,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningHHolderStandardRef* CastToBlockAzu(ExternalTurningHHolderStandardRef2* c)
+    internal static unsafe ExternalTurningHHolderStandardRef* CastToExternalTurningHHolderStandardRef(ExternalTurningHHolderStandardRef2* c)
     {
         return (ExternalTurningHHolderStandardRef*)c;
     }
@@ -457,7 +457,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningHHolderSlantedRef* CastToBlockAzt(ExternalTurningHHolderSlantedRef2* c)
+    internal static unsafe ExternalTurningHHolderSlantedRef* CastToExternalTurningHHolderSlantedRef(ExternalTurningHHolderSlantedRef2* c)
     {
         return (ExternalTurningHHolderSlantedRef*)c;
     }
@@ -482,7 +482,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningGHolderStandardRef* CastToBlockAzs(ExternalTurningGHolderStandardRef2* c)
+    internal static unsafe ExternalTurningGHolderStandardRef* CastToExternalTurningGHolderStandardRef(ExternalTurningGHolderStandardRef2* c)
     {
         return (ExternalTurningGHolderStandardRef*)c;
     }
@@ -507,7 +507,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningGHolderRNeckRef* CastToBlockAzr(ExternalTurningGHolderRNeckRef2* c)
+    internal static unsafe ExternalTurningGHolderRNeckRef* CastToExternalTurningGHolderRNeckRef(ExternalTurningGHolderRNeckRef2* c)
     {
         return (ExternalTurningGHolderRNeckRef*)c;
     }
@@ -536,7 +536,7 @@ internal partial class Module1
     /// Views a SpinNote block as the G holder reference. The address is unchanged and there is no
     /// conversion, so the two layouts must agree.
     /// </summary>
-    internal static unsafe ExternalTurningGHolderRRef* CastToBlockAzq(SpinNote* c)
+    internal static unsafe ExternalTurningGHolderRRef* CastToExternalTurningGHolderRRef(SpinNote* c)
     {
         return (ExternalTurningGHolderRRef*)c;
     }
@@ -563,9 +563,9 @@ internal partial class Module1
 
 
     /// <summary>
-    /// Same reinterpretation as the other CastToBlock helpers, here from a SpinMark block.
+    /// Same reinterpretation as the other CastTo helpers, here from a SpinMark block.
     /// </summary>
-    internal static unsafe ExternalTurningFHolderRef* CastToBlockAzp(SpinMark* c)
+    internal static unsafe ExternalTurningFHolderRef* CastToExternalTurningFHolderRef(SpinMark* c)
     {
         return (ExternalTurningFHolderRef*)c;
     }
@@ -590,7 +590,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningEHolderWRef* CastToBlockAzo(SpinSlot* c)
+    internal static unsafe ExternalTurningEHolderWRef* CastToExternalTurningEHolderWRef(SpinSlot* c)
     {
         return (ExternalTurningEHolderWRef*)c;
     }
@@ -604,7 +604,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningEHolderStandardRef* CastToBlockAzn(SpinFlag* c)
+    internal static unsafe ExternalTurningEHolderStandardRef* CastToExternalTurningEHolderStandardRef(SpinFlag* c)
     {
         return (ExternalTurningEHolderStandardRef*)c;
     }
@@ -629,7 +629,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningDHolderWRef* CastToBlockAzm(SpinRegister* c)
+    internal static unsafe ExternalTurningDHolderWRef* CastToExternalTurningDHolderWRef(SpinRegister* c)
     {
         return (ExternalTurningDHolderWRef*)c;
     }
@@ -643,7 +643,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningDHolderStandardRef* CastToBlockAzl(SpinSignal* c)
+    internal static unsafe ExternalTurningDHolderStandardRef* CastToExternalTurningDHolderStandardRef(SpinSignal* c)
     {
         return (ExternalTurningDHolderStandardRef*)c;
     }
@@ -668,7 +668,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningDHolderRRef* CastToBlockAzk(SpinTicket* c)
+    internal static unsafe ExternalTurningDHolderRRef* CastToExternalTurningDHolderRRef(SpinTicket* c)
     {
         return (ExternalTurningDHolderRRef*)c;
     }
@@ -694,7 +694,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningCHolderStandardRef* CastToBlockAzj(SpinCounter* c)
+    internal static unsafe ExternalTurningCHolderStandardRef* CastToExternalTurningCHolderStandardRef(SpinCounter* c)
     {
         return (ExternalTurningCHolderStandardRef*)c;
     }
@@ -723,7 +723,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningCHolderRRef* CastToBlockAzi(SpinBarrier* c)
+    internal static unsafe ExternalTurningCHolderRRef* CastToExternalTurningCHolderRRef(SpinBarrier* c)
     {
         return (ExternalTurningCHolderRRef*)c;
     }
@@ -748,7 +748,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningBHolderRef* CastToBlockAzh(SpinWaiter* c)
+    internal static unsafe ExternalTurningBHolderRef* CastToExternalTurningBHolderRef(SpinWaiter* c)
     {
         return (ExternalTurningBHolderRef*)c;
     }
@@ -773,7 +773,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningAHolderWRef* CastToBlockAzg(SpinLatch* c)
+    internal static unsafe ExternalTurningAHolderWRef* CastToExternalTurningAHolderWRef(SpinLatch* c)
     {
         return (ExternalTurningAHolderWRef*)c;
     }
@@ -787,7 +787,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningAHolderStandardRef* CastToBlockAzf(SpinGate* c)
+    internal static unsafe ExternalTurningAHolderStandardRef* CastToExternalTurningAHolderStandardRef(SpinGate* c)
     {
         return (ExternalTurningAHolderStandardRef*)c;
     }
@@ -811,7 +811,7 @@ internal partial class Module1
     }
 
 
-    internal static unsafe ExternalTurningAHolderRRef* CastToBlockAze(SpinCell* c)
+    internal static unsafe ExternalTurningAHolderRRef* CastToExternalTurningAHolderRRef(SpinCell* c)
     {
         return (ExternalTurningAHolderRRef*)c;
     }
@@ -856,10 +856,10 @@ internal partial class Module1
 
 
     /// <summary>
-    /// One of two routes to the CutterBlock view; CastToBlockBbiFromCutter reaches it from a
+    /// One of two routes to the CutterBlock view; CastToCutterBlockFromCutter reaches it from a
     /// CutterPointer.
     /// </summary>
-    internal static unsafe std.CutterBlock* CastToBlockBbi(ClockTrace* c)
+    internal static unsafe std.CutterBlock* CastToCutterBlock(ClockTrace* c)
     {
         return (std.CutterBlock*)c;
     }
@@ -880,7 +880,7 @@ internal partial class Module1
     /// Reads the CutterPointer itself as a CutterBlock. The address is unchanged, so this must not
     /// follow a DetachCutter that the caller expects to have emptied the block.
     /// </summary>
-    internal static unsafe std.CutterBlock* CastToBlockBbiFromCutter(CutterPointer* c)
+    internal static unsafe std.CutterBlock* CastToCutterBlockFromCutter(CutterPointer* c)
     {
         return (std.CutterBlock*)c;
     }
@@ -889,7 +889,7 @@ internal partial class Module1
     /// <summary>
     /// Views a holder entry as a holder reference at the same address.
     /// </summary>
-    internal static unsafe std.HolderRef* CastToBlockAzd(std.HolderEntry* c)
+    internal static unsafe std.HolderRef* CastToHolderRef(std.HolderEntry* c)
     {
         return (std.HolderRef*)c;
     }
@@ -931,7 +931,7 @@ internal partial class Module1
     /// Views the HolderPointer itself as a holder reference, the same block FreeHolder takes as its
     /// first argument.
     /// </summary>
-    internal static unsafe std.HolderRef* CastToBlockAzdFromHolder(HolderPointer* c)
+    internal static unsafe std.HolderRef* CastToHolderRefFromHolder(HolderPointer* c)
     {
         return (std.HolderRef*)c;
     }
@@ -950,41 +950,42 @@ internal partial class Module1
     /// <summary>
     /// The profile list is read in place as its allocator; no copy is made.
     /// </summary>
-    internal static unsafe ProfileAllocator* CastToBlockBes(ProfileList* c)
+    internal static unsafe ProfileAllocator* CastToProfileAllocator(ProfileList* c)
     {
         return (ProfileAllocator*)c;
     }
 
 
-    internal static unsafe MeshVertexAllocator* CastToBlockVt(std.InsertSizeEntry* c)
+    internal static unsafe MeshVertexAllocator* CastToMeshVertexAllocator(std.InsertSizeEntry* c)
     {
         return (MeshVertexAllocator*)c;
     }
 
 
-    internal static unsafe std.InsertSizeBlock* CastToBlockUy(std.InsertSizePointer* c)
+    internal static unsafe std.InsertSizeBlock* CastToInsertSizeBlock(std.InsertSizePointer* c)
     {
         return (std.InsertSizeBlock*)c;
     }
 
 
-    internal static unsafe SegmentAllocator* CastToBlockVa(std.InsertTypePointer* c)
+    internal static unsafe SegmentAllocator* CastToSegmentAllocator(std.InsertTypePointer* c)
     {
         return (SegmentAllocator*)c;
     }
 
 
     /// <summary>
-    /// CastToBlockBet and CastToBlockBev view the same NodePointer as two different types. Both
-    /// point to one block of memory, so a write through one view is seen through the other.
+    /// CastToNodeAllocator and CastToBlockAllocator view the same NodePointer as two different
+    /// types. Both point to one block of memory, so a write through one view is seen through the
+    /// other.
     /// </summary>
-    internal static unsafe std.NodeAllocator* CastToBlockBet(std.NodePointer* c)
+    internal static unsafe std.NodeAllocator* CastToNodeAllocator(std.NodePointer* c)
     {
         return (std.NodeAllocator*)c;
     }
 
 
-    internal static unsafe BlockAllocator* CastToBlockBev(std.NodePointer* c)
+    internal static unsafe BlockAllocator* CastToBlockAllocator(std.NodePointer* c)
     {
         return (BlockAllocator*)c;
     }

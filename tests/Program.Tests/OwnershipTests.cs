@@ -14,7 +14,7 @@ public unsafe class OwnershipTests
         Assert.True(Module1.DetachExternalTurningTHolderStandard(&handle) == null);
 
         std.ExternalTurningTHolderStandardRef2 pair;
-        std.ExternalTurningTHolderStandardRef* deleter = Module1.CastToBlockBak(&pair);
+        std.ExternalTurningTHolderStandardRef* deleter = Module1.CastToExternalTurningTHolderStandardRef(&pair);
         Assert.True((void*)deleter == &pair);
         Module1.ReleaseExternalTurningTHolderStandard(deleter, t);
         Module1.ReleaseExternalTurningTHolderStandard(deleter, null);
@@ -23,7 +23,7 @@ public unsafe class OwnershipTests
         std.ExternalTurningSHolderRHandle sh;
         Module1.StoreExternalTurningSHolderRPointer(&sh, s);
         std.ExternalTurningSHolderRRef2 spair;
-        Module1.FreeExternalTurningSHolderR(Module1.CastToBlockBah(&spair), Module1.DetachExternalTurningSHolderR(&sh));
+        Module1.FreeExternalTurningSHolderR(Module1.CastToExternalTurningSHolderRRef(&spair), Module1.DetachExternalTurningSHolderR(&sh));
         Module1.FreeExternalTurningSHolderR(null, Module1.DetachExternalTurningSHolderR(&sh));
         Assert.Equal(0L, *(long*)&sh);
 
@@ -31,8 +31,8 @@ public unsafe class OwnershipTests
         std.ExternalTurningAHolderRHandle ah;
         Module1.StoreExternalTurningAHolderRPointer(&ah, a);
         std.SpinCell cell;
-        Assert.True((void*)Module1.CastToBlockAze(&cell) == &cell);
-        Module1.FreeExternalTurningAHolderR(Module1.CastToBlockAze(&cell), Module1.DetachExternalTurningAHolderR(&ah));
+        Assert.True((void*)Module1.CastToExternalTurningAHolderRRef(&cell) == &cell);
+        Module1.FreeExternalTurningAHolderR(Module1.CastToExternalTurningAHolderRRef(&cell), Module1.DetachExternalTurningAHolderR(&ah));
     }
 
     [Fact]
@@ -72,7 +72,7 @@ public unsafe class OwnershipTests
         *(Cutter**)&c = cutter;
         Assert.True(Module1.DetachCutter(&c) == cutter);
         Assert.False(Module1.HasCutter(&c));
-        Assert.True((void*)Module1.CastToBlockBbiFromCutter(&c) == &c);
+        Assert.True((void*)Module1.CastToCutterBlockFromCutter(&c) == &c);
 
         std.HolderPointer h = default;
         Holder* first = New<Holder>();
@@ -84,7 +84,7 @@ public unsafe class OwnershipTests
         Assert.True(Module1.DetachHolder(&h) == second);
         Assert.False(Module1.HasHolder(&h));
         Module1.ReplaceHolder(&h, null);
-        Module1.FreeHolder(Module1.CastToBlockAzdFromHolder(&h), second);
+        Module1.FreeHolder(Module1.CastToHolderRefFromHolder(&h), second);
         Module1.delete(cutter, (ulong)sizeof(Cutter));
 
         ToolMilling* tool = New<ToolMilling>();
