@@ -228,7 +228,7 @@ internal partial class Module1
 
 	internal unsafe static void Deallocate(std.UIntPointerAllocator* self, uint** _Ptr, ulong _Count)
 	{
-		DeallocateMemory((void*)_Ptr, _Count * 8uL);
+		DeallocateMemory(_Ptr, _Count * 8uL);
 	}
 
 	internal unsafe static std.UIntAllocator* GetAllocator(std.UIntVector* self)
@@ -238,7 +238,7 @@ internal partial class Module1
 
 	internal unsafe static void Deallocate(std.UIntAllocator* self, uint* _Ptr, ulong _Count)
 	{
-		DeallocateMemory((void*)_Ptr, _Count * 4uL);
+		DeallocateMemory(_Ptr, _Count * 4uL);
 	}
 
 	internal unsafe static std.ReportEntryAllocator* GetAllocator(std.ReportEntryVector* self)
@@ -250,7 +250,7 @@ internal partial class Module1
 	{
 		// The size is recomputed with the same 1064-byte stride that Allocate used, so _Count must
 		// equal the allocated count.
-		DeallocateMemory((void*)_Ptr, _Count * 1064uL);
+		DeallocateMemory(_Ptr, _Count * 1064uL);
 	}
 
 	internal unsafe static std.GeometryAllocator* GetAllocator(std.GeometryVector* self)
@@ -261,7 +261,7 @@ internal partial class Module1
 	internal unsafe static void Deallocate(std.GeometryAllocator* self, Geometry* _Ptr, ulong _Count)
 	{
 		// The 716-byte stride must match the one used in Allocate for geometries.
-		DeallocateMemory((void*)_Ptr, _Count * 716uL);
+		DeallocateMemory(_Ptr, _Count * 716uL);
 	}
 
 	internal unsafe static Geometry* AddressOf(Geometry* _Val)
@@ -460,7 +460,7 @@ internal partial class Module1
 		void* result = bytes switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(bytes), 
+			>= 4096uL => AllocateAligned(bytes), 
 			_ => AllocateMemory(bytes), 
 		};
 		return (uint*)result;
@@ -485,7 +485,7 @@ internal partial class Module1
 		void* result = bytes switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(bytes), 
+			>= 4096uL => AllocateAligned(bytes), 
 			_ => AllocateMemory(bytes), 
 		};
 		return (ReportEntry*)result;
@@ -510,7 +510,7 @@ internal partial class Module1
 		void* result = bytes switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(bytes), 
+			>= 4096uL => AllocateAligned(bytes), 
 			_ => AllocateMemory(bytes), 
 		};
 		return (Geometry*)result;
@@ -555,7 +555,7 @@ internal partial class Module1
 		void* result = bytes switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(bytes), 
+			>= 4096uL => AllocateAligned(bytes), 
 			_ => AllocateMemory(bytes), 
 		};
 		return (uint**)result;
@@ -610,7 +610,7 @@ internal partial class Module1
 
 	internal unsafe static void Deallocate(std.WideCharAllocator* self, char* _Ptr, ulong _Count)
 	{
-		DeallocateMemory((void*)_Ptr, _Count * 2uL);
+		DeallocateMemory(_Ptr, _Count * 2uL);
 	}
 
 	internal unsafe static void DeallocateForCapacity(std.WideCharAllocator* _Al, char* _Old_ptr, ulong _Capacity)
@@ -618,7 +618,7 @@ internal partial class Module1
 		// This must mirror AllocateForCapacity by freeing (capacity + 1) * 2 bytes, so a capacity
 		// of 15 frees 32 bytes. Passing the usable capacity that was allocated keeps the sizes
 		// equal.
-		DeallocateMemory((void*)_Old_ptr, (_Capacity + 1uL) * 2uL);
+		DeallocateMemory(_Old_ptr, (_Capacity + 1uL) * 2uL);
 	}
 
 	internal unsafe static void Destroy(char** _Obj)
@@ -737,7 +737,7 @@ internal partial class Module1
 		void* result = bytes switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(bytes), 
+			>= 4096uL => AllocateAligned(bytes), 
 			_ => AllocateMemory(bytes), 
 		};
 		return (char*)result;
@@ -751,15 +751,14 @@ internal partial class Module1
 	internal unsafe static char* AllocateForCapacity(std.WideCharAllocator* _Al, ulong* _Capacity)
 	{
 		*_Capacity += 1uL;
-		ulong capacity = *_Capacity;
-		char* ptr = Allocate(_Al, capacity);
+		char* ptr = Allocate(_Al, *_Capacity);
 		*_Capacity -= 1uL;
 		return ptr;
 	}
 
 	internal unsafe static char** ConstructAt(char** _Location, char** _Obj)
 	{
-		*(long*)_Location = *(long*)_Obj;
+		*_Location = *_Obj;
 		return _Location;
 	}
 
@@ -780,7 +779,7 @@ internal partial class Module1
 
 	internal unsafe static void Assign(char** _Obj, char** _Right)
 	{
-		*(long*)_Obj = *(long*)_Right;
+		*_Obj = *_Right;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -884,7 +883,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyExceptionPtr(exception_ptr* self)
 	{
-		__ExceptionPtrDestroy((void*)self);
+		__ExceptionPtrDestroy(self);
 	}
 
 	[SpecialName]
@@ -990,7 +989,7 @@ internal partial class Module1
 		void* result = capacity switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(capacity), 
+			>= 4096uL => AllocateAligned(capacity), 
 			_ => AllocateMemory(capacity), 
 		};
 		*_Capacity -= 1uL;
@@ -1038,7 +1037,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EqualIntType(int _Left, int _Right)
 	{
-		return (byte)((_Left == _Right) ? 1u : 0u) != 0;
+		return _Left == _Right;
 	}
 
 	internal static ushort WideEof()
@@ -1062,7 +1061,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EqualIntType(ushort _Left, ushort _Right)
 	{
-		return (byte)((_Left == _Right) ? 1u : 0u) != 0;
+		return _Left == _Right;
 	}
 
 	internal static ushort ToIntType([MarshalAs(UnmanagedType.U2)] char _Ch)
@@ -1079,7 +1078,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EqualChars([MarshalAs(UnmanagedType.U2)] char _Left, [MarshalAs(UnmanagedType.U2)] char _Right)
 	{
-		return (byte)((_Left == _Right) ? 1u : 0u) != 0;
+		return _Left == _Right;
 	}
 
 	[SpecialName]
@@ -1122,7 +1121,7 @@ internal partial class Module1
 		void* result = count switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(count), 
+			>= 4096uL => AllocateAligned(count), 
 			_ => AllocateMemory(count), 
 		};
 		return (sbyte*)result;
@@ -1130,7 +1129,7 @@ internal partial class Module1
 
 	internal unsafe static void Assign(sbyte** _Obj, sbyte** _Right)
 	{
-		*(long*)_Obj = *(long*)_Right;
+		*_Obj = *_Right;
 	}
 
 	internal unsafe static char* ForwardValue(char* _Val)
@@ -1155,7 +1154,7 @@ internal partial class Module1
 
 	internal unsafe static void SetPointer(char** _Obj, char** _Right)
 	{
-		*(long*)_Obj = *(long*)_Right;
+		*_Obj = *_Right;
 	}
 
 	internal unsafe static std.AnsiStringValue* AddressOf(std.AnsiStringValue* _Val)
@@ -1165,7 +1164,7 @@ internal partial class Module1
 
 	internal unsafe static void SetPointer(sbyte** _Obj, sbyte** _Right)
 	{
-		*(long*)_Obj = *(long*)_Right;
+		*_Obj = *_Right;
 	}
 
 	internal unsafe static void Construct(std.WideStringValue* self)
@@ -1201,7 +1200,7 @@ internal partial class Module1
 	internal unsafe static void DeallocateForCapacity(std.CharAllocator* _Al, sbyte* _Old_ptr, ulong _Capacity)
 	{
 		// This frees capacity + 1 bytes, matching the extra slot added in AllocateForCapacity.
-		DeallocateMemory((void*)_Old_ptr, _Capacity + 1uL);
+		DeallocateMemory(_Old_ptr, _Capacity + 1uL);
 	}
 
 	internal unsafe static void AssignChar(sbyte* _Left, sbyte* _Right)
@@ -1216,10 +1215,7 @@ internal partial class Module1
 	/// </summary>
 	internal static int TranslateOpenMode(int _Mode)
 	{
-		int flags = 0;
-		// Assigning instead of OR-ing works only because flags is still 0 at this point. Moving
-		// this step after the others would discard the bits they set.
-		flags = (((_Mode & 1) == 0) ? 4 : flags);
+		int flags = ((_Mode & 1) == 0) ? 4 : 0;
 		if ((_Mode & 2) == 0)
 		{
 			flags |= 2;
@@ -1252,7 +1248,7 @@ internal partial class Module1
 
 	internal unsafe static sbyte** ConstructAt(sbyte** _Location, sbyte** _Obj)
 	{
-		*(long*)_Location = *(long*)_Obj;
+		*_Location = *_Obj;
 		return _Location;
 	}
 
@@ -1263,7 +1259,7 @@ internal partial class Module1
 
 	internal unsafe static char** StoreAt(char** _Location, char** _Obj)
 	{
-		*(long*)_Location = *(long*)_Obj;
+		*_Location = *_Obj;
 		return _Location;
 	}
 
@@ -1274,7 +1270,7 @@ internal partial class Module1
 
 	internal unsafe static sbyte** StoreAt(sbyte** _Location, sbyte** _Obj)
 	{
-		*(long*)_Location = *(long*)_Obj;
+		*_Location = *_Obj;
 		return _Location;
 	}
 
@@ -1297,7 +1293,7 @@ internal partial class Module1
 		void* result = _Count switch
 		{
 			0uL => null, 
-			var size when size >= 4096 => AllocateAligned(_Count), 
+			>= 4096uL => AllocateAligned(_Count), 
 			_ => AllocateMemory(_Count), 
 		};
 		return (sbyte*)result;
@@ -1305,7 +1301,7 @@ internal partial class Module1
 
 	internal unsafe static void Deallocate(std.CharAllocator* _Al, sbyte* _Ptr, ulong _Count)
 	{
-		DeallocateMemory((void*)_Ptr, _Count);
+		DeallocateMemory(_Ptr, _Count);
 	}
 
 	internal unsafe static void CopyChars(char* _First1, char* _First2, ulong _Count)
@@ -1343,8 +1339,7 @@ internal partial class Module1
 	{
 		// The first 8 bytes of the slot hold the GCHandle value. This returns null until SetTarget
 		// has stored an editor, and the cast throws if the target is some other type.
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle handle = (GCHandle)intPtr;
+		GCHandle handle = (GCHandle)new IntPtr(*(long*)self);
 		return (Editor)handle.Target;
 	}
 
@@ -1352,8 +1347,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static EditorHandle* SetTarget(EditorHandle* self, Editor t)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle handle = (GCHandle)intPtr;
+		GCHandle handle = (GCHandle)new IntPtr(*(long*)self);
 		// The target is replaced inside the existing handle and the slot value stays the same, so
 		// every copy of the slot sees the new object.
 		handle.Target = t;
@@ -1364,8 +1358,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void FreeHandle(EditorHandle* self)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle handle = (GCHandle)intPtr;
+		GCHandle handle = (GCHandle)new IntPtr(*(long*)self);
 		// The slot is cleared to zero after the free. Calling GetTarget, SetTarget or FreeHandle
 		// again then converts a zero IntPtr to a GCHandle, which throws InvalidOperationException
 		// instead of touching a released handle.
@@ -1381,16 +1374,14 @@ internal partial class Module1
 		// the slot. The editor set later stays reachable through this handle until FreeHandle
 		// runs, so every AllocateHandle needs a matching FreeHandle, or the handle and its target
 		// are never released.
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(void**)self = intPtr.ToPointer();
+		*(IntPtr*)self = (IntPtr)GCHandle.Alloc(null);
 		return self;
 	}
 
 	[SecuritySafeCritical]
 	internal unsafe static Setup GetTarget(SetupHandle* self)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle handle = (GCHandle)intPtr;
+		GCHandle handle = (GCHandle)new IntPtr(*(long*)self);
 		return (Setup)handle.Target;
 	}
 
@@ -1398,8 +1389,7 @@ internal partial class Module1
 	internal unsafe static Setup GetTargetConst(SetupHandle* self)
 	{
 		// This is identical to GetTarget, and a null or wrong-typed target behaves the same way.
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle handle = (GCHandle)intPtr;
+		GCHandle handle = (GCHandle)new IntPtr(*(long*)self);
 		return (Setup)handle.Target;
 	}
 
@@ -1407,8 +1397,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static SetupHandle* SetTarget(SetupHandle* self, Setup t)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle handle = (GCHandle)intPtr;
+		GCHandle handle = (GCHandle)new IntPtr(*(long*)self);
 		handle.Target = t;
 		return self;
 	}
@@ -1417,8 +1406,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static void FreeHandle(SetupHandle* self)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle handle = (GCHandle)intPtr;
+		GCHandle handle = (GCHandle)new IntPtr(*(long*)self);
 		handle.Free();
 		*(long*)self = 0L;
 	}
@@ -1429,8 +1417,7 @@ internal partial class Module1
 	{
 		// This is the same pattern as the editor handle. Each call must be paired with FreeHandle
 		// on the same slot.
-		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
-		*(void**)self = intPtr.ToPointer();
+		*(IntPtr*)self = (IntPtr)GCHandle.Alloc(null);
 		return self;
 	}
 }
