@@ -15,7 +15,7 @@ internal partial class Module1
     {
       // Only reads the pointer stored at the start of the handle. The handle itself is never
       // written here.
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningLHolder* holder = (Turning.ExternalTurningLHolder*) address;
@@ -24,89 +24,89 @@ internal partial class Module1
       Module1.DestroyExternalTurningLHolder(holder);
       // 520 is the byte count handed to sized delete for this type. It has to match the allocation
       // size of ExternalTurningLHolder.
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseHolderK(std.ExternalTurningKHolderHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningKHolder* holder = (Turning.ExternalTurningKHolder*) address;
       Module1.DestroyExternalTurningKHolder(holder);
       // K holders are freed as 592 bytes, not 520.
-      Module1.delete((void*) holder, 592UL);
+      Module1.delete(holder, 592UL);
     }
 
     internal static unsafe void ReleaseHolderJ(std.ExternalTurningJHolderHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningJHolder* holder = (Turning.ExternalTurningJHolder*) address;
       Module1.DestroyExternalTurningJHolder(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseStandardHolderH(std.ExternalTurningHHolderStandardHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningHHolderStandard* holder = (Turning.ExternalTurningHHolderStandard*) address;
       Module1.DestroyExternalTurningHHolderStandard(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseSlantedHolderH(std.ExternalTurningHHolderSlantedHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningHHolderSlanted* holder = (Turning.ExternalTurningHHolderSlanted*) address;
       Module1.DestroyExternalTurningHHolderSlanted(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseStandardHolderG(std.ExternalTurningGHolderStandardHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningGHolderStandard* holder = (Turning.ExternalTurningGHolderStandard*) address;
       Module1.DestroyExternalTurningGHolderStandard(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseNeckHolderG(std.ExternalTurningGHolderRNeckHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningGHolderRNeck* holder = (Turning.ExternalTurningGHolderRNeck*) address;
       Module1.DestroyExternalTurningGHolderRNeck(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseHolderGR(std.ExternalTurningGHolderRHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningGHolderR* holder = (Turning.ExternalTurningGHolderR*) address;
       Module1.DestroyExternalTurningGHolderR(holder);
       // GR holders are freed as 664 bytes, the largest size released in this file.
-      Module1.delete((void*) holder, 664UL);
+      Module1.delete(holder, 664UL);
     }
 
     internal static unsafe void ReleaseHolderF(std.ExternalTurningFHolderHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningFHolder* holder = (Turning.ExternalTurningFHolder*) address;
       Module1.DestroyExternalTurningFHolder(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseWHolderE(std.ExternalTurningEHolderWHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       // Both arguments refer to the same holder. The first is the handle location and the second
@@ -125,17 +125,17 @@ internal partial class Module1
 
     internal static unsafe void ReleaseStandardHolderE(std.ExternalTurningEHolderStandardHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningEHolderStandard* holder = (Turning.ExternalTurningEHolderStandard*) address;
       Module1.DestroyExternalTurningEHolderStandard(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseWHolderD(std.ExternalTurningDHolderWHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Module1.DeleteExternalTurningDHolderW((std.ExternalTurningDHolderWRef*) c, address);
@@ -143,27 +143,27 @@ internal partial class Module1
 
     internal static unsafe void ReleaseStandardHolderD(std.ExternalTurningDHolderStandardHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningDHolderStandard* holder = (Turning.ExternalTurningDHolderStandard*) address;
       Module1.DestroyExternalTurningDHolderStandard(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseHolderDR(std.ExternalTurningDHolderRHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningDHolderR* holder = (Turning.ExternalTurningDHolderR*) address;
       Module1.DestroyExternalTurningDHolderR(holder);
-      Module1.delete((void*) holder, 592UL);
+      Module1.delete(holder, 592UL);
     }
 
     internal static unsafe void ReleaseStandardHolderC(std.ExternalTurningCHolderStandardHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningCHolderStandard* holder = (Turning.ExternalTurningCHolderStandard*) address;
@@ -173,32 +173,32 @@ internal partial class Module1
       Module1.DestroyExternalHolder((Turning.ExternalHolder*) holder);
       // The size passed to delete has to equal the size the object was allocated with. Sized
       // deallocation does not check it. This holder uses 304, and the others use 520, 592 or 664.
-      Module1.delete((void*) holder, 304UL);
+      Module1.delete(holder, 304UL);
     }
 
     internal static unsafe void ReleaseHolderCR(std.ExternalTurningCHolderRHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningCHolderR* holder = (Turning.ExternalTurningCHolderR*) address;
       Module1.DestroyExternalTurningCHolderR(holder);
-      Module1.delete((void*) holder, 592UL);
+      Module1.delete(holder, 592UL);
     }
 
     internal static unsafe void ReleaseHolderB(std.ExternalTurningBHolderHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningBHolder* holder = (Turning.ExternalTurningBHolder*) address;
       Module1.DestroyExternalTurningBHolder(holder);
-      Module1.delete((void*) holder, 520UL);
+      Module1.delete(holder, 520UL);
     }
 
     internal static unsafe void ReleaseWHolderA(std.ExternalTurningAHolderWHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Module1.DeleteExternalTurningAHolderW((std.ExternalTurningAHolderWRef*) c, address);
@@ -210,7 +210,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseStandardHolderA(std.ExternalTurningAHolderStandardHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Module1.DeleteExternalTurningAHolderStandard(address, 1U);
@@ -218,12 +218,12 @@ internal partial class Module1
 
     internal static unsafe void ReleaseHolderAR(std.ExternalTurningAHolderRHandle* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Turning.ExternalTurningAHolderR* holder = (Turning.ExternalTurningAHolderR*) address;
       Module1.DestroyExternalTurningAHolderR(holder);
-      Module1.delete((void*) holder, 592UL);
+      Module1.delete(holder, 592UL);
     }
 
     /// <summary>
@@ -290,7 +290,7 @@ internal partial class Module1
     /// value. U1 marshalling returns the bool to native callers as a single byte.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasMillingTool(std.MillingToolPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
+    internal static unsafe bool HasMillingTool(std.MillingToolPointer* c) => *(long*) c != 0L;
 
     /// <summary>
     /// Same pattern as the Dispose methods: no zero check is made before the reset, even though
@@ -302,7 +302,7 @@ internal partial class Module1
     /// Same test as HasMillingTool, applied to a cutter pointer.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasCutter(std.CutterPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
+    internal static unsafe bool HasCutter(std.CutterPointer* c) => *(long*) c != 0L;
 
     /// <summary>
     /// Returns the stored pointer as is. On an empty pointer that is null, so callers need
@@ -311,7 +311,7 @@ internal partial class Module1
     internal static unsafe Turning.Cutter* GetCutter(std.CutterPointer* c) => (Turning.Cutter*) *(long*) c;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool HasHolder(std.HolderPointer* c) => (IntPtr)(*(long*) c) != IntPtr.Zero;
+    internal static unsafe bool HasHolder(std.HolderPointer* c) => *(long*) c != 0L;
 
     /// <summary>
     /// Returns null for an empty pointer. Test HasHolder first if the result will be dereferenced.
@@ -329,7 +329,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseHolderPointer(std.HolderPointer* c)
     {
-      ulong address = (ulong) *(long*) c;
+      ulong address = *(ulong*) c;
       if (address == 0UL)
         return;
       Module1.delete((void*) address, 16UL);
